@@ -8,6 +8,7 @@ namespace DocManage.DocumentManagement {
         public DocumentManagementClient() {
         }
         
+#if NETFRAMEWORK
         public DocumentManagementClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -19,6 +20,7 @@ namespace DocManage.DocumentManagement {
         public DocumentManagementClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public DocumentManagementClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

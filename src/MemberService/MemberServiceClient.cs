@@ -16,6 +16,7 @@ namespace DocManage.MemberService {
         public MemberServiceClient() {
         }
         
+#if NETFRAMEWORK
         public MemberServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -27,6 +28,7 @@ namespace DocManage.MemberService {
         public MemberServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public MemberServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

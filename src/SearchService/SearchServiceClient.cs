@@ -6,6 +6,7 @@ namespace DocManage.SearchService {
         public SearchServiceClient() {
         }
 
+#if NETFRAMEWORK
         public SearchServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -17,6 +18,7 @@ namespace DocManage.SearchService {
         public SearchServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
 
         public SearchServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
