@@ -1,0 +1,406 @@
+// Stand-in for the document server: the operations it does not serve yet answer with a fault.
+using DocManage.Server;
+
+namespace DocManage.DocumentManagement.Server {
+    public partial class DocumentManagementService {
+        public AddFavoriteResponse AddFavorite(AddFavoriteRequest request) {
+            throw Store.Pending("AddFavorite");
+        }
+
+        public AddMajorVersionResponse AddMajorVersion(AddMajorVersionRequest request) {
+            throw Store.Pending("AddMajorVersion");
+        }
+
+        public AddMajorVersionContextResponse AddMajorVersionContext(AddMajorVersionContextRequest request) {
+            throw Store.Pending("AddMajorVersionContext");
+        }
+
+        public AddNodeRightResponse AddNodeRight(AddNodeRightRequest request) {
+            throw Store.Pending("AddNodeRight");
+        }
+
+        public AddToCollectionResponse AddToCollection(AddToCollectionRequest request) {
+            throw Store.Pending("AddToCollection");
+        }
+
+        public AddVersionResponse AddVersion(AddVersionRequest request) {
+            throw Store.Pending("AddVersion");
+        }
+
+        public AddVersionContextResponse AddVersionContext(AddVersionContextRequest request) {
+            throw Store.Pending("AddVersionContext");
+        }
+
+        public CreateCategoryResponse CreateCategory(CreateCategoryRequest request) {
+            throw Store.Pending("CreateCategory");
+        }
+
+        public CreateDocumentContextResponse CreateDocumentContext(CreateDocumentContextRequest request) {
+            throw Store.Pending("CreateDocumentContext");
+        }
+
+        public CreateNodeAndVersionContextResponse CreateNodeAndVersionContext(CreateNodeAndVersionContextRequest request) {
+            throw Store.Pending("CreateNodeAndVersionContext");
+        }
+
+        public CreateReleaseResponse CreateRelease(CreateReleaseRequest request) {
+            throw Store.Pending("CreateRelease");
+        }
+
+        public CreateRenditionResponse CreateRendition(CreateRenditionRequest request) {
+            throw Store.Pending("CreateRendition");
+        }
+
+        public CreateRenditionContextResponse CreateRenditionContext(CreateRenditionContextRequest request) {
+            throw Store.Pending("CreateRenditionContext");
+        }
+
+        public CreateSimpleDocumentContextResponse CreateSimpleDocumentContext(CreateSimpleDocumentContextRequest request) {
+            throw Store.Pending("CreateSimpleDocumentContext");
+        }
+
+        public DeleteReleaseResponse DeleteRelease(DeleteReleaseRequest request) {
+            throw Store.Pending("DeleteRelease");
+        }
+
+        public DeleteRenditionResponse DeleteRendition(DeleteRenditionRequest request) {
+            throw Store.Pending("DeleteRendition");
+        }
+
+        public DeleteVersionResponse DeleteVersion(DeleteVersionRequest request) {
+            throw Store.Pending("DeleteVersion");
+        }
+
+        public GetAllFavoritesResponse GetAllFavorites(GetAllFavoritesRequest request) {
+            throw Store.Pending("GetAllFavorites");
+        }
+
+        public GetAllMultilingualMetadataResponse GetAllMultilingualMetadata(GetAllMultilingualMetadataRequest request) {
+            throw Store.Pending("GetAllMultilingualMetadata");
+        }
+
+        public GetAttributeGroupDefinitionResponse GetAttributeGroupDefinition(GetAttributeGroupDefinitionRequest request) {
+            throw Store.Pending("GetAttributeGroupDefinition");
+        }
+
+        public GetAttributeGroupTemplateResponse GetAttributeGroupTemplate(GetAttributeGroupTemplateRequest request) {
+            throw Store.Pending("GetAttributeGroupTemplate");
+        }
+
+        public GetCategoryDefinitionResponse GetCategoryDefinition(GetCategoryDefinitionRequest request) {
+            throw Store.Pending("GetCategoryDefinition");
+        }
+
+        public GetCategoryDefinitionsResponse GetCategoryDefinitions(GetCategoryDefinitionsRequest request) {
+            throw Store.Pending("GetCategoryDefinitions");
+        }
+
+        public GetCategoryTemplateResponse GetCategoryTemplate(GetCategoryTemplateRequest request) {
+            throw Store.Pending("GetCategoryTemplate");
+        }
+
+        public GetMetadataLanguagesResponse GetMetadataLanguages(GetMetadataLanguagesRequest request) {
+            throw Store.Pending("GetMetadataLanguages");
+        }
+
+        public GetMultilingualMetadataResponse GetMultilingualMetadata(GetMultilingualMetadataRequest request) {
+            throw Store.Pending("GetMultilingualMetadata");
+        }
+
+        public GetNodeAuditRecordsResponse GetNodeAuditRecords(GetNodeAuditRecordsRequest request) {
+            throw Store.Pending("GetNodeAuditRecords");
+        }
+
+        public GetNodeRightsResponse GetNodeRights(GetNodeRightsRequest request) {
+            throw Store.Pending("GetNodeRights");
+        }
+
+        public GetPagedNodeAuditDataResponse GetPagedNodeAuditData(GetPagedNodeAuditDataRequest request) {
+            throw Store.Pending("GetPagedNodeAuditData");
+        }
+
+        public GetReleaseResponse GetRelease(GetReleaseRequest request) {
+            throw Store.Pending("GetRelease");
+        }
+
+        public GetRenditionContentsResponse GetRenditionContents(GetRenditionContentsRequest request) {
+            throw Store.Pending("GetRenditionContents");
+        }
+
+        public GetRenditionContentsContextResponse GetRenditionContentsContext(GetRenditionContentsContextRequest request) {
+            throw Store.Pending("GetRenditionContentsContext");
+        }
+
+        public GetVersionResponse GetVersion(GetVersionRequest request) {
+            throw Store.Pending("GetVersion");
+        }
+
+        public GetVersionByGUIDResponse GetVersionByGUID(GetVersionByGUIDRequest request) {
+            throw Store.Pending("GetVersionByGUID");
+        }
+
+        public GetVersionContentsContextResponse GetVersionContentsContext(GetVersionContentsContextRequest request) {
+            throw Store.Pending("GetVersionContentsContext");
+        }
+
+        public GetVersionGUIDResponse GetVersionGUID(GetVersionGUIDRequest request) {
+            throw Store.Pending("GetVersionGUID");
+        }
+
+        public ListReleasesResponse ListReleases(ListReleasesRequest request) {
+            throw Store.Pending("ListReleases");
+        }
+
+        public ListRenditionsResponse ListRenditions(ListRenditionsRequest request) {
+            throw Store.Pending("ListRenditions");
+        }
+
+        public LockReleaseResponse LockRelease(LockReleaseRequest request) {
+            throw Store.Pending("LockRelease");
+        }
+
+        public LockVersionResponse LockVersion(LockVersionRequest request) {
+            throw Store.Pending("LockVersion");
+        }
+
+        public PromoteVersionResponse PromoteVersion(PromoteVersionRequest request) {
+            throw Store.Pending("PromoteVersion");
+        }
+
+        public PurgeVersionsResponse PurgeVersions(PurgeVersionsRequest request) {
+            throw Store.Pending("PurgeVersions");
+        }
+
+        public RemoveFavoriteResponse RemoveFavorite(RemoveFavoriteRequest request) {
+            throw Store.Pending("RemoveFavorite");
+        }
+
+        public RemoveFromCollectionResponse RemoveFromCollection(RemoveFromCollectionRequest request) {
+            throw Store.Pending("RemoveFromCollection");
+        }
+
+        public RemoveNodeRightResponse RemoveNodeRight(RemoveNodeRightRequest request) {
+            throw Store.Pending("RemoveNodeRight");
+        }
+
+        public ReserveNodeResponse ReserveNode(ReserveNodeRequest request) {
+            throw Store.Pending("ReserveNode");
+        }
+
+        public RunReportResponse RunReport(RunReportRequest request) {
+            throw Store.Pending("RunReport");
+        }
+
+        public SetNodeMetadataResponse SetNodeMetadata(SetNodeMetadataRequest request) {
+            throw Store.Pending("SetNodeMetadata");
+        }
+
+        public SetNodeRightsResponse SetNodeRights(SetNodeRightsRequest request) {
+            throw Store.Pending("SetNodeRights");
+        }
+
+        public UnlockReleaseResponse UnlockRelease(UnlockReleaseRequest request) {
+            throw Store.Pending("UnlockRelease");
+        }
+
+        public UnlockVersionResponse UnlockVersion(UnlockVersionRequest request) {
+            throw Store.Pending("UnlockVersion");
+        }
+
+        public UnreserveNodeResponse UnreserveNode(UnreserveNodeRequest request) {
+            throw Store.Pending("UnreserveNode");
+        }
+
+        public UpdateCategoryResponse UpdateCategory(UpdateCategoryRequest request) {
+            throw Store.Pending("UpdateCategory");
+        }
+
+        public UpdateMultilingualMetadataResponse UpdateMultilingualMetadata(UpdateMultilingualMetadataRequest request) {
+            throw Store.Pending("UpdateMultilingualMetadata");
+        }
+
+        public UpdateNodeRightResponse UpdateNodeRight(UpdateNodeRightRequest request) {
+            throw Store.Pending("UpdateNodeRight");
+        }
+
+        public UpdateNodeRightsResponse UpdateNodeRights(UpdateNodeRightsRequest request) {
+            throw Store.Pending("UpdateNodeRights");
+        }
+
+        public UpdateNodeRightsContextResponse UpdateNodeRightsContext(UpdateNodeRightsContextRequest request) {
+            throw Store.Pending("UpdateNodeRightsContext");
+        }
+
+        public UpdateVersionResponse UpdateVersion(UpdateVersionRequest request) {
+            throw Store.Pending("UpdateVersion");
+        }
+
+        public UpgradeCategoryItemsResponse UpgradeCategoryItems(UpgradeCategoryItemsRequest request) {
+            throw Store.Pending("UpgradeCategoryItems");
+        }
+
+        public UpgradeCategoryItemsContextResponse UpgradeCategoryItemsContext(UpgradeCategoryItemsContextRequest request) {
+            throw Store.Pending("UpgradeCategoryItemsContext");
+        }
+    }
+}
+
+namespace DocManage.MemberService.Server {
+    public partial class MemberServiceImpl {
+        public AddListOfMembersToGroupResponse AddListOfMembersToGroup(AddListOfMembersToGroupRequest request) {
+            throw Store.Pending("AddListOfMembersToGroup");
+        }
+
+        public AddMemberToGroupResponse AddMemberToGroup(AddMemberToGroupRequest request) {
+            throw Store.Pending("AddMemberToGroup");
+        }
+
+        public ConvertExternalUserToUserResponse ConvertExternalUserToUser(ConvertExternalUserToUserRequest request) {
+            throw Store.Pending("ConvertExternalUserToUser");
+        }
+
+        public CreateDomainResponse CreateDomain(CreateDomainRequest request) {
+            throw Store.Pending("CreateDomain");
+        }
+
+        public CreateExternalGroupResponse CreateExternalGroup(CreateExternalGroupRequest request) {
+            throw Store.Pending("CreateExternalGroup");
+        }
+
+        public CreateExternalUserResponse CreateExternalUser(CreateExternalUserRequest request) {
+            throw Store.Pending("CreateExternalUser");
+        }
+
+        public CreateGroupResponse CreateGroup(CreateGroupRequest request) {
+            throw Store.Pending("CreateGroup");
+        }
+
+        public CreateGroupInDomainResponse CreateGroupInDomain(CreateGroupInDomainRequest request) {
+            throw Store.Pending("CreateGroupInDomain");
+        }
+
+        public CreateMemberResponse CreateMember(CreateMemberRequest request) {
+            throw Store.Pending("CreateMember");
+        }
+
+        public CreateUserResponse CreateUser(CreateUserRequest request) {
+            throw Store.Pending("CreateUser");
+        }
+
+        public CreateUserInDomainResponse CreateUserInDomain(CreateUserInDomainRequest request) {
+            throw Store.Pending("CreateUserInDomain");
+        }
+
+        public DeleteListOfMembersResponse DeleteListOfMembers(DeleteListOfMembersRequest request) {
+            throw Store.Pending("DeleteListOfMembers");
+        }
+
+        public DeleteMemberResponse DeleteMember(DeleteMemberRequest request) {
+            throw Store.Pending("DeleteMember");
+        }
+
+        public GetAuthenticatedUserResponse GetAuthenticatedUser(GetAuthenticatedUserRequest request) {
+            throw Store.Pending("GetAuthenticatedUser");
+        }
+
+        public GetGroupByNameResponse GetGroupByName(GetGroupByNameRequest request) {
+            throw Store.Pending("GetGroupByName");
+        }
+
+        public GetGroupByNameInDomainResponse GetGroupByNameInDomain(GetGroupByNameInDomainRequest request) {
+            throw Store.Pending("GetGroupByNameInDomain");
+        }
+
+        public GetMemberByIdResponse GetMemberById(GetMemberByIdRequest request) {
+            throw Store.Pending("GetMemberById");
+        }
+
+        public GetMemberByLoginNameResponse GetMemberByLoginName(GetMemberByLoginNameRequest request) {
+            throw Store.Pending("GetMemberByLoginName");
+        }
+
+        public GetMembersByIDResponse GetMembersByID(GetMembersByIDRequest request) {
+            throw Store.Pending("GetMembersByID");
+        }
+
+        public GetMetadataLanguageResponse GetMetadataLanguage(GetMetadataLanguageRequest request) {
+            throw Store.Pending("GetMetadataLanguage");
+        }
+
+        public GetSearchResultsResponse GetSearchResults(GetSearchResultsRequest request) {
+            throw Store.Pending("GetSearchResults");
+        }
+
+        public GetUserByLoginNameResponse GetUserByLoginName(GetUserByLoginNameRequest request) {
+            throw Store.Pending("GetUserByLoginName");
+        }
+
+        public GetUserByLoginNameInDomainResponse GetUserByLoginNameInDomain(GetUserByLoginNameInDomainRequest request) {
+            throw Store.Pending("GetUserByLoginNameInDomain");
+        }
+
+        public ListMemberOfResponse ListMemberOf(ListMemberOfRequest request) {
+            throw Store.Pending("ListMemberOf");
+        }
+
+        public ListMembersResponse ListMembers(ListMembersRequest request) {
+            throw Store.Pending("ListMembers");
+        }
+
+        public ListRightsByIDResponse ListRightsByID(ListRightsByIDRequest request) {
+            throw Store.Pending("ListRightsByID");
+        }
+
+        public RemoveListOfMembersFromGroupResponse RemoveListOfMembersFromGroup(RemoveListOfMembersFromGroupRequest request) {
+            throw Store.Pending("RemoveListOfMembersFromGroup");
+        }
+
+        public RemoveMemberFromGroupResponse RemoveMemberFromGroup(RemoveMemberFromGroupRequest request) {
+            throw Store.Pending("RemoveMemberFromGroup");
+        }
+
+        public SearchForMembersResponse SearchForMembers(SearchForMembersRequest request) {
+            throw Store.Pending("SearchForMembers");
+        }
+
+        public SetMetadataLanguageResponse SetMetadataLanguage(SetMetadataLanguageRequest request) {
+            throw Store.Pending("SetMetadataLanguage");
+        }
+
+        public UpdateMemberResponse UpdateMember(UpdateMemberRequest request) {
+            throw Store.Pending("UpdateMember");
+        }
+
+        public UpdatePasswordResponse UpdatePassword(UpdatePasswordRequest request) {
+            throw Store.Pending("UpdatePassword");
+        }
+    }
+}
+
+namespace DocManage.SearchService.Server {
+    public partial class SearchServiceImpl {
+        public GetDataCollectionsResponse GetDataCollections(GetDataCollectionsRequest request) {
+            throw Store.Pending("GetDataCollections");
+        }
+
+        public GetFieldInfoResponse GetFieldInfo(GetFieldInfoRequest request) {
+            throw Store.Pending("GetFieldInfo");
+        }
+
+        public GetQueryLanguageDescriptionResponse GetQueryLanguageDescription(GetQueryLanguageDescriptionRequest request) {
+            throw Store.Pending("GetQueryLanguageDescription");
+        }
+
+        public GetResultPageDescriptionResponse GetResultPageDescription(GetResultPageDescriptionRequest request) {
+            throw Store.Pending("GetResultPageDescription");
+        }
+
+        public GetSupportedQueryLanguagesResponse GetSupportedQueryLanguages(GetSupportedQueryLanguagesRequest request) {
+            throw Store.Pending("GetSupportedQueryLanguages");
+        }
+
+        public SearchResponse Search(SearchRequest request) {
+            throw Store.Pending("Search");
+        }
+    }
+}

@@ -1,0 +1,190 @@
+// Stand-in for the document server: the one in-memory store behind all three services.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using DocManage.DocumentManagement;
+
+namespace DocManage.Server {
+    public class Account {
+        public long ID;
+        public string Name;
+        public string Type;
+        public string Password;
+        public bool Deleted;
+    }
+
+    public class StoredVersion {
+        public long Number;
+        public string FileName;
+        public byte[] Contents;
+    }
+
+    public class Store {
+        public static readonly string[] RootTypes = { "EnterpriseWorkspace", "PersonalWorkspace" };
+        public static readonly string[] ContainerTypes = { "Folder", "Collection", "CompoundDocument" };
+        public static readonly string[] NodeTypes = { "Folder", "Document", "Shortcut", "URL", "Collection", "Category", "Report", "CompoundDocument" };
+
+        long nextID = 1000;
+        public readonly Dictionary<long, Account> Accounts = new Dictionary<long, Account>();
+        public readonly Dictionary<long, Node> Nodes = new Dictionary<long, Node>();
+        public readonly Dictionary<long, List<long>> Children = new Dictionary<long, List<long>>();
+        public readonly Dictionary<long, string> Guids = new Dictionary<long, string>();
+        public readonly Dictionary<long, List<StoredVersion>> Versions = new Dictionary<long, List<StoredVersion>>();
+        public Account Caller;
+
+        public Store() {
+            Account admin = new Account { ID = NewID(), Name = "Admin", Type = "User", Password = "" };
+            Accounts[admin.ID] = admin;
+            foreach (string type in RootTypes) {
+                Node root = new Node { ID = NewID(), Name = type, Type = type, IsContainer = true, ParentID = -1 };
+                Nodes[root.ID] = root;
+                Children[root.ID] = new List<long>();
+                Guids[root.ID] = Guid.NewGuid().ToString();
+            }
+        }
+
+        public long NewID() {
+            return nextID++;
+        }
+
+        public static FaultException Fault(string message) {
+            return new FaultException(message);
+        }
+
+        public static FaultException Pending(string operation) {
+            return new FaultException("The stand-in does not serve " + operation + " yet.");
+        }
+
+        public void SignIn(string token) {
+            Caller = Accounts.Values.FirstOrDefault(a => a.Type == "User" && !a.Deleted && a.Name == token);
+            if (string.IsNullOrEmpty(token) || Caller == null) {
+                throw Fault("Not signed in: the authentication token is empty or names no user.");
+            }
+        }
+
+        public Node Node(long id) {
+            Node node;
+            if (!Nodes.TryGetValue(id, out node)) {
+                throw Fault("No node with ID " + id + ".");
+            }
+            return node;
+        }
+
+        public Node Container(long id) {
+            Node node = Node(id);
+            if (!node.IsContainer) {
+                throw Fault("Node " + id + " is not a container.");
+            }
+            return node;
+        }
+
+        public IEnumerable<Node> ChildrenOf(long id) {
+            return Children[Container(id).ID].Select(c => Nodes[c]);
+        }
+
+        public void CheckName(long parentID, string name, long exceptID) {
+            if (string.IsNullOrWhiteSpace(name)) {
+                throw Fault("A node needs a name.");
+            }
+            if (ChildrenOf(parentID).Any(n => n.ID != exceptID && n.Name == name)) {
+                throw Fault("The name " + name + " is already used in container " + parentID + ".");
+            }
+        }
+
+        public void CheckNickname(string nickname, long exceptID) {
+            if (!string.IsNullOrEmpty(nickname) && Nodes.Values.Any(n => n.ID != exceptID && n.Nickname == nickname)) {
+                throw Fault("The nickname " + nickname + " is already used.");
+            }
+        }
+
+        public Node Add(Node template) {
+            if (!NodeTypes.Contains(template.Type)) {
+                throw Fault("The stand-in can't create nodes of type " + template.Type + ".");
+            }
+            CheckName(template.ParentID, template.Name, 0);
+            CheckNickname(template.Nickname, 0);
+            if (template.Type == "Shortcut") {
+                Node(template.OriginalID ?? 0);
+            }
+            if (template.Type == "URL" && string.IsNullOrEmpty(template.URL)) {
+                throw Fault("A URL node needs a location.");
+            }
+            Node node = Copy(template);
+            node.ID = NewID();
+            node.IsContainer = ContainerTypes.Contains(node.Type);
+            Nodes[node.ID] = node;
+            Children[node.ParentID].Add(node.ID);
+            if (node.IsContainer) {
+                Children[node.ID] = new List<long>();
+            }
+            Guids[node.ID] = Guid.NewGuid().ToString();
+            return node;
+        }
+
+        public StoredVersion AddVersion(long nodeID, Attachment attach) {
+            if (attach == null) {
+                throw Fault("A version needs an attachment.");
+            }
+            if (!Versions.ContainsKey(nodeID)) {
+                Versions[nodeID] = new List<StoredVersion>();
+            }
+            List<StoredVersion> versions = Versions[nodeID];
+            StoredVersion version = new StoredVersion {
+                Number = versions.Count == 0 ? 1 : versions.Max(v => v.Number) + 1,
+                FileName = attach.FileName,
+                Contents = attach.Contents ?? new byte[0]
+            };
+            versions.Add(version);
+            return version;
+        }
+
+        public StoredVersion Version(long nodeID, long number) {
+            Node(nodeID);
+            StoredVersion version = null;
+            List<StoredVersion> versions;
+            if (Versions.TryGetValue(nodeID, out versions)) {
+                version = number == 0 ? versions.LastOrDefault() : versions.FirstOrDefault(v => v.Number == number);
+            }
+            if (version == null) {
+                throw Fault("Node " + nodeID + " has no version " + number + ".");
+            }
+            return version;
+        }
+
+        public void Delete(long id) {
+            if (Children.ContainsKey(id)) {
+                foreach (long child in Children[id].ToList()) {
+                    Delete(child);
+                }
+                Children.Remove(id);
+            }
+            Node node = Nodes[id];
+            Children[node.ParentID].Remove(id);
+            Nodes.Remove(id);
+            Guids.Remove(id);
+            Versions.Remove(id);
+        }
+
+        public bool IsBelow(long id, long ancestorID) {
+            for (long at = id; Nodes.ContainsKey(at); at = Nodes[at].ParentID) {
+                if (at == ancestorID) {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        public static T Copy<T>(T value) {
+            if (value == null) {
+                return value;
+            }
+            XmlSerializer serializer = new XmlSerializer(typeof(T));
+            StringWriter text = new StringWriter();
+            serializer.Serialize(text, value);
+            return (T)serializer.Deserialize(new StringReader(text.ToString()));
+        }
+    }
+}
