@@ -257,6 +257,76 @@ namespace DocManage.DocumentManagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:DocMan.service.livelink.opentext.com")]
     public class CompoundDocRelease : ServiceDataObject {
+        
+        private long nodeIDField;
+        
+        private long majorField;
+        
+        private long minorField;
+        
+        private string nameField;
+        
+        private bool lockedField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public long NodeID {
+            get {
+                return this.nodeIDField;
+            }
+            set {
+                this.nodeIDField = value;
+                this.RaisePropertyChanged("NodeID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public long Major {
+            get {
+                return this.majorField;
+            }
+            set {
+                this.majorField = value;
+                this.RaisePropertyChanged("Major");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public long Minor {
+            get {
+                return this.minorField;
+            }
+            set {
+                this.minorField = value;
+                this.RaisePropertyChanged("Minor");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("Name");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public bool Locked {
+            get {
+                return this.lockedField;
+            }
+            set {
+                this.lockedField = value;
+                this.RaisePropertyChanged("Locked");
+            }
+        }
     }
     
     /// <remarks/>
@@ -446,6 +516,8 @@ namespace DocManage.DocumentManagement {
         
         private string uRLField;
         
+        private System.Nullable<long> reservedByField;
+        
         private Metadata metadataField;
         
         /// <remarks/>
@@ -557,7 +629,19 @@ namespace DocManage.DocumentManagement {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
+        public System.Nullable<long> ReservedBy {
+            get {
+                return this.reservedByField;
+            }
+            set {
+                this.reservedByField = value;
+                this.RaisePropertyChanged("ReservedBy");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public Metadata Metadata {
             get {
                 return this.metadataField;
@@ -750,6 +834,132 @@ namespace DocManage.DocumentManagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:DocMan.service.livelink.opentext.com")]
     public class Version : ServiceDataObject {
+        
+        private long nodeIDField;
+        
+        private long numberField;
+        
+        private long verMajorField;
+        
+        private long verMinorField;
+        
+        private string typeField;
+        
+        private string filenameField;
+        
+        private long fileDataSizeField;
+        
+        private string commentField;
+        
+        private bool lockedField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public long NodeID {
+            get {
+                return this.nodeIDField;
+            }
+            set {
+                this.nodeIDField = value;
+                this.RaisePropertyChanged("NodeID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public long Number {
+            get {
+                return this.numberField;
+            }
+            set {
+                this.numberField = value;
+                this.RaisePropertyChanged("Number");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public long VerMajor {
+            get {
+                return this.verMajorField;
+            }
+            set {
+                this.verMajorField = value;
+                this.RaisePropertyChanged("VerMajor");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public long VerMinor {
+            get {
+                return this.verMinorField;
+            }
+            set {
+                this.verMinorField = value;
+                this.RaisePropertyChanged("VerMinor");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string Type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+                this.RaisePropertyChanged("Type");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string Filename {
+            get {
+                return this.filenameField;
+            }
+            set {
+                this.filenameField = value;
+                this.RaisePropertyChanged("Filename");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public long FileDataSize {
+            get {
+                return this.fileDataSizeField;
+            }
+            set {
+                this.fileDataSizeField = value;
+                this.RaisePropertyChanged("FileDataSize");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string Comment {
+            get {
+                return this.commentField;
+            }
+            set {
+                this.commentField = value;
+                this.RaisePropertyChanged("Comment");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public bool Locked {
+            get {
+                return this.lockedField;
+            }
+            set {
+                this.lockedField = value;
+                this.RaisePropertyChanged("Locked");
+            }
+        }
     }
 }
 

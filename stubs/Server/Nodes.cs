@@ -137,12 +137,12 @@ namespace DocManage.DocumentManagement.Server {
 
         public CreateDocumentResponse CreateDocument(CreateDocumentRequest request) {
             Node node = new Node { ParentID = request.parentID, Name = request.name, Comment = request.comment, Type = "Document", Metadata = request.metadata };
-            return new CreateDocumentResponse { CreateDocumentResult = AddWithVersion(node, request.attach) };
+            return new CreateDocumentResponse { CreateDocumentResult = AddWithVersion(node, request.attach, request.advancedVersionControl) };
         }
 
         public CreateSimpleDocumentResponse CreateSimpleDocument(CreateSimpleDocumentRequest request) {
             return new CreateSimpleDocumentResponse {
-                CreateSimpleDocumentResult = AddWithVersion(new Node { ParentID = request.parentID, Name = request.name, Type = "Document" }, request.attach).ID
+                CreateSimpleDocumentResult = AddWithVersion(new Node { ParentID = request.parentID, Name = request.name, Type = "Document" }, request.attach, false).ID
             };
         }
 
@@ -151,15 +151,18 @@ namespace DocManage.DocumentManagement.Server {
         }
 
         public CreateNodeAndVersionResponse CreateNodeAndVersion(CreateNodeAndVersionRequest request) {
-            return new CreateNodeAndVersionResponse { CreateNodeAndVersionResult = AddWithVersion(request.node ?? new Node(), request.attach) };
+            return new CreateNodeAndVersionResponse { CreateNodeAndVersionResult = AddWithVersion(request.node ?? new Node(), request.attach, false) };
         }
 
-        Node AddWithVersion(Node template, Attachment attach) {
+        Node AddWithVersion(Node template, Attachment attach, bool advanced) {
             if (attach == null) {
                 throw Store.Fault("A document needs an attachment.");
             }
             Node node = store.Add(template);
-            store.AddVersion(node.ID, attach);
+            if (advanced) {
+                store.Advanced.Add(node.ID);
+            }
+            store.AddVersion(node.ID, attach, false);
             return node;
         }
 
@@ -229,10 +232,15 @@ namespace DocManage.DocumentManagement.Server {
             template.ParentID = parentID;
             template.Name = name;
             template.Nickname = null;
+            template.ReservedBy = null;
             Node copy = store.Add(template);
             List<StoredVersion> versions;
             if (store.Versions.TryGetValue(node.ID, out versions)) {
                 store.Versions[copy.ID] = versions.Select(Store.Copy).ToList();
+                store.Versions[copy.ID].ForEach(v => v.Guid = Guid.NewGuid().ToString());
+            }
+            if (store.Advanced.Contains(node.ID)) {
+                store.Advanced.Add(copy.ID);
             }
             if (node.IsContainer) {
                 foreach (Node child in store.ChildrenOf(node.ID).ToList()) {
@@ -301,13 +309,6 @@ namespace DocManage.DocumentManagement.Server {
                 throw Store.Fault("Root node " + id + " can't be changed this way.");
             }
             return node;
-        }
-
-        public GetVersionContentsResponse GetVersionContents(GetVersionContentsRequest request) {
-            StoredVersion version = store.Version(request.ID, request.versionNum);
-            return new GetVersionContentsResponse {
-                GetVersionContentsResult = new Attachment { FileName = version.FileName, Contents = version.Contents, FileSize = version.Contents.Length }
-            };
         }
     }
 }

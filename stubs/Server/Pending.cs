@@ -7,14 +7,6 @@ namespace DocManage.DocumentManagement.Server {
             throw Store.Pending("AddFavorite");
         }
 
-        public AddMajorVersionResponse AddMajorVersion(AddMajorVersionRequest request) {
-            throw Store.Pending("AddMajorVersion");
-        }
-
-        public AddMajorVersionContextResponse AddMajorVersionContext(AddMajorVersionContextRequest request) {
-            throw Store.Pending("AddMajorVersionContext");
-        }
-
         public AddNodeRightResponse AddNodeRight(AddNodeRightRequest request) {
             throw Store.Pending("AddNodeRight");
         }
@@ -23,52 +15,8 @@ namespace DocManage.DocumentManagement.Server {
             throw Store.Pending("AddToCollection");
         }
 
-        public AddVersionResponse AddVersion(AddVersionRequest request) {
-            throw Store.Pending("AddVersion");
-        }
-
-        public AddVersionContextResponse AddVersionContext(AddVersionContextRequest request) {
-            throw Store.Pending("AddVersionContext");
-        }
-
         public CreateCategoryResponse CreateCategory(CreateCategoryRequest request) {
             throw Store.Pending("CreateCategory");
-        }
-
-        public CreateDocumentContextResponse CreateDocumentContext(CreateDocumentContextRequest request) {
-            throw Store.Pending("CreateDocumentContext");
-        }
-
-        public CreateNodeAndVersionContextResponse CreateNodeAndVersionContext(CreateNodeAndVersionContextRequest request) {
-            throw Store.Pending("CreateNodeAndVersionContext");
-        }
-
-        public CreateReleaseResponse CreateRelease(CreateReleaseRequest request) {
-            throw Store.Pending("CreateRelease");
-        }
-
-        public CreateRenditionResponse CreateRendition(CreateRenditionRequest request) {
-            throw Store.Pending("CreateRendition");
-        }
-
-        public CreateRenditionContextResponse CreateRenditionContext(CreateRenditionContextRequest request) {
-            throw Store.Pending("CreateRenditionContext");
-        }
-
-        public CreateSimpleDocumentContextResponse CreateSimpleDocumentContext(CreateSimpleDocumentContextRequest request) {
-            throw Store.Pending("CreateSimpleDocumentContext");
-        }
-
-        public DeleteReleaseResponse DeleteRelease(DeleteReleaseRequest request) {
-            throw Store.Pending("DeleteRelease");
-        }
-
-        public DeleteRenditionResponse DeleteRendition(DeleteRenditionRequest request) {
-            throw Store.Pending("DeleteRendition");
-        }
-
-        public DeleteVersionResponse DeleteVersion(DeleteVersionRequest request) {
-            throw Store.Pending("DeleteVersion");
         }
 
         public GetAllFavoritesResponse GetAllFavorites(GetAllFavoritesRequest request) {
@@ -119,58 +67,6 @@ namespace DocManage.DocumentManagement.Server {
             throw Store.Pending("GetPagedNodeAuditData");
         }
 
-        public GetReleaseResponse GetRelease(GetReleaseRequest request) {
-            throw Store.Pending("GetRelease");
-        }
-
-        public GetRenditionContentsResponse GetRenditionContents(GetRenditionContentsRequest request) {
-            throw Store.Pending("GetRenditionContents");
-        }
-
-        public GetRenditionContentsContextResponse GetRenditionContentsContext(GetRenditionContentsContextRequest request) {
-            throw Store.Pending("GetRenditionContentsContext");
-        }
-
-        public GetVersionResponse GetVersion(GetVersionRequest request) {
-            throw Store.Pending("GetVersion");
-        }
-
-        public GetVersionByGUIDResponse GetVersionByGUID(GetVersionByGUIDRequest request) {
-            throw Store.Pending("GetVersionByGUID");
-        }
-
-        public GetVersionContentsContextResponse GetVersionContentsContext(GetVersionContentsContextRequest request) {
-            throw Store.Pending("GetVersionContentsContext");
-        }
-
-        public GetVersionGUIDResponse GetVersionGUID(GetVersionGUIDRequest request) {
-            throw Store.Pending("GetVersionGUID");
-        }
-
-        public ListReleasesResponse ListReleases(ListReleasesRequest request) {
-            throw Store.Pending("ListReleases");
-        }
-
-        public ListRenditionsResponse ListRenditions(ListRenditionsRequest request) {
-            throw Store.Pending("ListRenditions");
-        }
-
-        public LockReleaseResponse LockRelease(LockReleaseRequest request) {
-            throw Store.Pending("LockRelease");
-        }
-
-        public LockVersionResponse LockVersion(LockVersionRequest request) {
-            throw Store.Pending("LockVersion");
-        }
-
-        public PromoteVersionResponse PromoteVersion(PromoteVersionRequest request) {
-            throw Store.Pending("PromoteVersion");
-        }
-
-        public PurgeVersionsResponse PurgeVersions(PurgeVersionsRequest request) {
-            throw Store.Pending("PurgeVersions");
-        }
-
         public RemoveFavoriteResponse RemoveFavorite(RemoveFavoriteRequest request) {
             throw Store.Pending("RemoveFavorite");
         }
@@ -183,10 +79,6 @@ namespace DocManage.DocumentManagement.Server {
             throw Store.Pending("RemoveNodeRight");
         }
 
-        public ReserveNodeResponse ReserveNode(ReserveNodeRequest request) {
-            throw Store.Pending("ReserveNode");
-        }
-
         public RunReportResponse RunReport(RunReportRequest request) {
             throw Store.Pending("RunReport");
         }
@@ -197,18 +89,6 @@ namespace DocManage.DocumentManagement.Server {
 
         public SetNodeRightsResponse SetNodeRights(SetNodeRightsRequest request) {
             throw Store.Pending("SetNodeRights");
-        }
-
-        public UnlockReleaseResponse UnlockRelease(UnlockReleaseRequest request) {
-            throw Store.Pending("UnlockRelease");
-        }
-
-        public UnlockVersionResponse UnlockVersion(UnlockVersionRequest request) {
-            throw Store.Pending("UnlockVersion");
-        }
-
-        public UnreserveNodeResponse UnreserveNode(UnreserveNodeRequest request) {
-            throw Store.Pending("UnreserveNode");
         }
 
         public UpdateCategoryResponse UpdateCategory(UpdateCategoryRequest request) {
@@ -229,10 +109,6 @@ namespace DocManage.DocumentManagement.Server {
 
         public UpdateNodeRightsContextResponse UpdateNodeRightsContext(UpdateNodeRightsContextRequest request) {
             throw Store.Pending("UpdateNodeRightsContext");
-        }
-
-        public UpdateVersionResponse UpdateVersion(UpdateVersionRequest request) {
-            throw Store.Pending("UpdateVersion");
         }
 
         public UpgradeCategoryItemsResponse UpgradeCategoryItems(UpgradeCategoryItemsRequest request) {

@@ -18,6 +18,25 @@ namespace DocManage.Server {
 
     public class StoredVersion {
         public long Number;
+        public long Major;
+        public long Minor;
+        public string FileName;
+        public byte[] Contents;
+        public string Comment;
+        public bool Locked;
+        public string Guid;
+        public List<StoredRendition> Renditions = new List<StoredRendition>();
+
+        public DocumentManagement.Version ToVersion(long nodeID) {
+            return new DocumentManagement.Version {
+                NodeID = nodeID, Number = Number, VerMajor = Major, VerMinor = Minor, Filename = FileName,
+                FileDataSize = Contents.Length, Comment = Comment, Locked = Locked
+            };
+        }
+    }
+
+    public class StoredRendition {
+        public string Type;
         public string FileName;
         public byte[] Contents;
     }
@@ -33,6 +52,9 @@ namespace DocManage.Server {
         public readonly Dictionary<long, List<long>> Children = new Dictionary<long, List<long>>();
         public readonly Dictionary<long, string> Guids = new Dictionary<long, string>();
         public readonly Dictionary<long, List<StoredVersion>> Versions = new Dictionary<long, List<StoredVersion>>();
+        public readonly HashSet<long> Advanced = new HashSet<long>();
+        public readonly Dictionary<long, List<CompoundDocRelease>> Releases = new Dictionary<long, List<CompoundDocRelease>>();
+        public readonly Dictionary<string, object> Transfers = new Dictionary<string, object>();
         public Account Caller;
 
         public Store() {
@@ -124,7 +146,9 @@ namespace DocManage.Server {
             return node;
         }
 
-        public StoredVersion AddVersion(long nodeID, Attachment attach) {
+        // A new version: numbered on from the last; an advanced document's counts minor versions
+        // within its major version, or starts the next major version.
+        public StoredVersion AddVersion(long nodeID, Attachment attach, bool major) {
             if (attach == null) {
                 throw Fault("A version needs an attachment.");
             }
@@ -132,10 +156,16 @@ namespace DocManage.Server {
                 Versions[nodeID] = new List<StoredVersion>();
             }
             List<StoredVersion> versions = Versions[nodeID];
+            StoredVersion last = versions.LastOrDefault();
+            long number = last == null ? 1 : last.Number + 1;
+            long lastMajor = versions.Count == 0 ? 0 : versions.Max(v => v.Major);
             StoredVersion version = new StoredVersion {
-                Number = versions.Count == 0 ? 1 : versions.Max(v => v.Number) + 1,
+                Number = number,
+                Major = !Advanced.Contains(nodeID) ? number : major ? lastMajor + 1 : lastMajor,
+                Minor = !Advanced.Contains(nodeID) || major ? 0 : versions.Where(v => v.Major == lastMajor).Select(v => v.Minor).DefaultIfEmpty(0).Max() + 1,
                 FileName = attach.FileName,
-                Contents = attach.Contents ?? new byte[0]
+                Contents = attach.Contents ?? new byte[0],
+                Guid = System.Guid.NewGuid().ToString()
             };
             versions.Add(version);
             return version;
@@ -166,6 +196,8 @@ namespace DocManage.Server {
             Nodes.Remove(id);
             Guids.Remove(id);
             Versions.Remove(id);
+            Advanced.Remove(id);
+            Releases.Remove(id);
         }
 
         public bool IsBelow(long id, long ancestorID) {

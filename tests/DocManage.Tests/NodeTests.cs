@@ -4,17 +4,9 @@ using DocManage.DocumentManagement;
 
 namespace DocManage.Tests;
 
-public class NodeTests : IClassFixture<StandIn> {
-    readonly StandIn server;
-    readonly DocumentManagementClient client;
-    OTAuthentication auth = StandIn.Admin();
-
-    public NodeTests(StandIn server) {
-        this.server = server;
-        client = server.Documents();
+public class NodeTests : DocumentTests {
+    public NodeTests(StandIn server) : base(server) {
     }
-
-    static Attachment Text(string name, string text) => new Attachment { FileName = name, Contents = Encoding.UTF8.GetBytes(text) };
 
     static Metadata Category(string key, params string[] values) =>
         new Metadata { AttributeGroups = new[] { new AttributeGroup { Key = key, Values = new[] { new DataValue { Key = "Value", Values = values } } } } };

@@ -33,3 +33,17 @@ public sealed class StandIn : IDisposable {
 
     public void Dispose() => app.StopAsync().Wait();
 }
+
+// What the tests of DocumentManagementClient share: the stand-in, a client and Admin's token.
+public abstract class DocumentTests : IClassFixture<StandIn> {
+    protected readonly StandIn server;
+    protected readonly DocumentManagementClient client;
+    protected DM.OTAuthentication auth = StandIn.Admin();
+
+    protected DocumentTests(StandIn server) {
+        this.server = server;
+        client = server.Documents();
+    }
+
+    protected static Attachment Text(string name, string text) => new Attachment { FileName = name, Contents = System.Text.Encoding.UTF8.GetBytes(text) };
+}
