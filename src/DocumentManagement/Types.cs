@@ -239,6 +239,34 @@ namespace DocManage.DocumentManagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:DocMan.service.livelink.opentext.com")]
     public class ChunkedOperationContext : ServiceDataObject {
+        
+        private string contextIDField;
+        
+        private int chunkSizeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string ContextID {
+            get {
+                return this.contextIDField;
+            }
+            set {
+                this.contextIDField = value;
+                this.RaisePropertyChanged("ContextID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public int ChunkSize {
+            get {
+                return this.chunkSizeField;
+            }
+            set {
+                this.chunkSizeField = value;
+                this.RaisePropertyChanged("ChunkSize");
+            }
+        }
     }
     
     /// <remarks/>
@@ -248,6 +276,20 @@ namespace DocManage.DocumentManagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:DocMan.service.livelink.opentext.com")]
     public class CollectionItem : ServiceDataObject {
+        
+        private long iDField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public long ID {
+            get {
+                return this.iDField;
+            }
+            set {
+                this.iDField = value;
+                this.RaisePropertyChanged("ID");
+            }
+        }
     }
     
     /// <remarks/>
@@ -780,6 +822,48 @@ namespace DocManage.DocumentManagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:DocMan.service.livelink.opentext.com")]
     public class NodeRight : ServiceDataObject {
+        
+        private long rightIDField;
+        
+        private string typeField;
+        
+        private string[] permissionsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public long RightID {
+            get {
+                return this.rightIDField;
+            }
+            set {
+                this.rightIDField = value;
+                this.RaisePropertyChanged("RightID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+                this.RaisePropertyChanged("Type");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Permissions", Order=2)]
+        public string[] Permissions {
+            get {
+                return this.permissionsField;
+            }
+            set {
+                this.permissionsField = value;
+                this.RaisePropertyChanged("Permissions");
+            }
+        }
     }
     
     /// <remarks/>
@@ -789,6 +873,62 @@ namespace DocManage.DocumentManagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:DocMan.service.livelink.opentext.com")]
     public class NodeRights : ServiceDataObject {
+        
+        private NodeRight ownerRightField;
+        
+        private NodeRight ownerGroupRightField;
+        
+        private NodeRight publicRightField;
+        
+        private NodeRight[] aCLRightsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public NodeRight OwnerRight {
+            get {
+                return this.ownerRightField;
+            }
+            set {
+                this.ownerRightField = value;
+                this.RaisePropertyChanged("OwnerRight");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public NodeRight OwnerGroupRight {
+            get {
+                return this.ownerGroupRightField;
+            }
+            set {
+                this.ownerGroupRightField = value;
+                this.RaisePropertyChanged("OwnerGroupRight");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public NodeRight PublicRight {
+            get {
+                return this.publicRightField;
+            }
+            set {
+                this.publicRightField = value;
+                this.RaisePropertyChanged("PublicRight");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ACLRights", Order=3)]
+        public NodeRight[] ACLRights {
+            get {
+                return this.aCLRightsField;
+            }
+            set {
+                this.aCLRightsField = value;
+                this.RaisePropertyChanged("ACLRights");
+            }
+        }
     }
     
     /// <remarks/>
@@ -798,6 +938,34 @@ namespace DocManage.DocumentManagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:DocMan.service.livelink.opentext.com")]
     public class NodeRightUpdateInfo : ServiceDataObject {
+        
+        private int nodeCountField;
+        
+        private bool doneField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int NodeCount {
+            get {
+                return this.nodeCountField;
+            }
+            set {
+                this.nodeCountField = value;
+                this.RaisePropertyChanged("NodeCount");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool Done {
+            get {
+                return this.doneField;
+            }
+            set {
+                this.doneField = value;
+                this.RaisePropertyChanged("Done");
+            }
+        }
     }
     
     /// <remarks/>

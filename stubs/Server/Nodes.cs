@@ -33,7 +33,7 @@ namespace DocManage.DocumentManagement.Server {
         }
 
         public ListNodesResponse ListNodes(ListNodesRequest request) {
-            Node[] nodes = store.ChildrenOf(request.parentID).ToArray();
+            Node[] nodes = store.Listed(request.parentID).ToArray();
             if (request.partialData) {
                 nodes = nodes.Select(n => { Node part = Store.Copy(n); part.Metadata = null; return part; }).ToArray();
             }
@@ -184,7 +184,8 @@ namespace DocManage.DocumentManagement.Server {
 
         public ListReferencesResponse ListReferences(ListReferencesRequest request) {
             long id = store.Node(request.ID).ID;
-            return new ListReferencesResponse { ListReferencesResult = store.Nodes.Values.Where(n => n.OriginalID == id).ToArray() };
+            IEnumerable<Node> collections = store.Collections.Where(c => c.Value.Contains(id)).Select(c => store.Nodes[c.Key]);
+            return new ListReferencesResponse { ListReferencesResult = store.Nodes.Values.Where(n => n.OriginalID == id).Concat(collections).ToArray() };
         }
 
         public UpdateNodeResponse UpdateNode(UpdateNodeRequest request) {

@@ -3,24 +3,8 @@ using DocManage.Server;
 
 namespace DocManage.DocumentManagement.Server {
     public partial class DocumentManagementService {
-        public AddFavoriteResponse AddFavorite(AddFavoriteRequest request) {
-            throw Store.Pending("AddFavorite");
-        }
-
-        public AddNodeRightResponse AddNodeRight(AddNodeRightRequest request) {
-            throw Store.Pending("AddNodeRight");
-        }
-
-        public AddToCollectionResponse AddToCollection(AddToCollectionRequest request) {
-            throw Store.Pending("AddToCollection");
-        }
-
         public CreateCategoryResponse CreateCategory(CreateCategoryRequest request) {
             throw Store.Pending("CreateCategory");
-        }
-
-        public GetAllFavoritesResponse GetAllFavorites(GetAllFavoritesRequest request) {
-            throw Store.Pending("GetAllFavorites");
         }
 
         public GetAllMultilingualMetadataResponse GetAllMultilingualMetadata(GetAllMultilingualMetadataRequest request) {
@@ -59,24 +43,8 @@ namespace DocManage.DocumentManagement.Server {
             throw Store.Pending("GetNodeAuditRecords");
         }
 
-        public GetNodeRightsResponse GetNodeRights(GetNodeRightsRequest request) {
-            throw Store.Pending("GetNodeRights");
-        }
-
         public GetPagedNodeAuditDataResponse GetPagedNodeAuditData(GetPagedNodeAuditDataRequest request) {
             throw Store.Pending("GetPagedNodeAuditData");
-        }
-
-        public RemoveFavoriteResponse RemoveFavorite(RemoveFavoriteRequest request) {
-            throw Store.Pending("RemoveFavorite");
-        }
-
-        public RemoveFromCollectionResponse RemoveFromCollection(RemoveFromCollectionRequest request) {
-            throw Store.Pending("RemoveFromCollection");
-        }
-
-        public RemoveNodeRightResponse RemoveNodeRight(RemoveNodeRightRequest request) {
-            throw Store.Pending("RemoveNodeRight");
         }
 
         public RunReportResponse RunReport(RunReportRequest request) {
@@ -87,28 +55,12 @@ namespace DocManage.DocumentManagement.Server {
             throw Store.Pending("SetNodeMetadata");
         }
 
-        public SetNodeRightsResponse SetNodeRights(SetNodeRightsRequest request) {
-            throw Store.Pending("SetNodeRights");
-        }
-
         public UpdateCategoryResponse UpdateCategory(UpdateCategoryRequest request) {
             throw Store.Pending("UpdateCategory");
         }
 
         public UpdateMultilingualMetadataResponse UpdateMultilingualMetadata(UpdateMultilingualMetadataRequest request) {
             throw Store.Pending("UpdateMultilingualMetadata");
-        }
-
-        public UpdateNodeRightResponse UpdateNodeRight(UpdateNodeRightRequest request) {
-            throw Store.Pending("UpdateNodeRight");
-        }
-
-        public UpdateNodeRightsResponse UpdateNodeRights(UpdateNodeRightsRequest request) {
-            throw Store.Pending("UpdateNodeRights");
-        }
-
-        public UpdateNodeRightsContextResponse UpdateNodeRightsContext(UpdateNodeRightsContextRequest request) {
-            throw Store.Pending("UpdateNodeRightsContext");
         }
 
         public UpgradeCategoryItemsResponse UpgradeCategoryItems(UpgradeCategoryItemsRequest request) {

@@ -36,6 +36,9 @@ namespace DocManage.Server {
                     } catch (FaultException e) {
                         message = Message.CreateMessage(MessageVersion.Soap11, e.Code, e.Message, e.Action);
                         faulted = true;
+                    } catch (Exception e) {
+                        message = Message.CreateMessage(MessageVersion.Soap11, new FaultCode("Receiver"), e.ToString(), null);
+                        faulted = true;
                     }
                     reply = Write(message);
                 }
@@ -60,8 +63,9 @@ namespace DocManage.Server {
             object response;
             try {
                 response = method.Invoke(service, new object[] { request });
-            } catch (TargetInvocationException e) when (e.InnerException is FaultException) {
-                throw (FaultException)e.InnerException;
+            } catch (TargetInvocationException e) {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
             }
             FieldInfo responseAuth = method.ReturnType.GetField("OTAuthentication");
             responseAuth.SetValue(response, auth);

@@ -14,6 +14,13 @@ namespace DocManage.Server {
         public string Type;
         public string Password;
         public bool Deleted;
+        public List<long> Favorites = new List<long>();
+    }
+
+    // A change that runs over many nodes, a chunk of them at each call.
+    public class ChunkedJob {
+        public Queue<long> Nodes;
+        public Action<long> Apply;
     }
 
     public class StoredVersion {
@@ -43,7 +50,8 @@ namespace DocManage.Server {
 
     public class Store {
         public static readonly string[] RootTypes = { "EnterpriseWorkspace", "PersonalWorkspace" };
-        public static readonly string[] ContainerTypes = { "Folder", "Collection", "CompoundDocument" };
+        public static readonly string[] ContainerTypes = { "Folder", "CompoundDocument" };
+        public static readonly string[] Permissions = { "See", "SeeContents", "Modify", "EditAttributes", "AddItems", "Reserve", "DeleteVersions", "Delete", "EditPermissions" };
         public static readonly string[] NodeTypes = { "Folder", "Document", "Shortcut", "URL", "Collection", "Category", "Report", "CompoundDocument" };
 
         long nextID = 1000;
@@ -55,17 +63,37 @@ namespace DocManage.Server {
         public readonly HashSet<long> Advanced = new HashSet<long>();
         public readonly Dictionary<long, List<CompoundDocRelease>> Releases = new Dictionary<long, List<CompoundDocRelease>>();
         public readonly Dictionary<string, object> Transfers = new Dictionary<string, object>();
+        public readonly Dictionary<long, List<long>> Collections = new Dictionary<long, List<long>>();
+        public readonly Dictionary<long, NodeRights> Rights = new Dictionary<long, NodeRights>();
+        public readonly Dictionary<string, ChunkedJob> Jobs = new Dictionary<string, ChunkedJob>();
+        public readonly long DefaultGroupID;
         public Account Caller;
 
         public Store() {
             Account admin = new Account { ID = NewID(), Name = "Admin", Type = "User", Password = "" };
             Accounts[admin.ID] = admin;
+            DefaultGroupID = NewID();
+            Accounts[DefaultGroupID] = new Account { ID = DefaultGroupID, Name = "DefaultGroup", Type = "Group" };
+            Caller = admin;
             foreach (string type in RootTypes) {
                 Node root = new Node { ID = NewID(), Name = type, Type = type, IsContainer = true, ParentID = -1 };
                 Nodes[root.ID] = root;
                 Children[root.ID] = new List<long>();
                 Guids[root.ID] = Guid.NewGuid().ToString();
+                Rights[root.ID] = new NodeRights();
+                SetRights(root.ID);
             }
+        }
+
+        // A new node's rights: the caller owns it, the default group is its owner group, the public may
+        // see it, and it takes its container's access list.
+        void SetRights(long id) {
+            NodeRights rights = Copy(Rights[Nodes[id].ParentID == -1 ? id : Nodes[id].ParentID]);
+            rights.OwnerRight = new NodeRight { RightID = Caller.ID, Type = "Owner", Permissions = Permissions };
+            rights.OwnerGroupRight = new NodeRight { RightID = DefaultGroupID, Type = "OwnerGroup", Permissions = Permissions };
+            rights.PublicRight = new NodeRight { RightID = -1, Type = "Public", Permissions = new[] { "See", "SeeContents" } };
+            rights.ACLRights = rights.ACLRights ?? new NodeRight[0];
+            Rights[id] = rights;
         }
 
         public long NewID() {
@@ -107,6 +135,51 @@ namespace DocManage.Server {
             return Children[Container(id).ID].Select(c => Nodes[c]);
         }
 
+        // What ListNodes shows of a node: a collection's items, or a container's children.
+        public IEnumerable<Node> Listed(long id) {
+            List<long> items;
+            return Collections.TryGetValue(id, out items) ? items.Select(i => Nodes[i]) : ChildrenOf(id);
+        }
+
+        public Account Member(long id) {
+            Account account;
+            if (!Accounts.TryGetValue(id, out account) || account.Deleted) {
+                throw Fault("No member with ID " + id + ".");
+            }
+            return account;
+        }
+
+        public ChunkedOperationContext StartJob(IEnumerable<long> nodes, Action<long> apply) {
+            string id = Guid.NewGuid().ToString("N");
+            Jobs[id] = new ChunkedJob { Nodes = new Queue<long>(nodes), Apply = apply };
+            return new ChunkedOperationContext { ContextID = id, ChunkSize = 100 };
+        }
+
+        // Runs the next chunk of a job; gives how many nodes it changed, and whether it is done.
+        public int RunChunk(ChunkedOperationContext context, out bool done) {
+            ChunkedJob job;
+            if (context == null || context.ContextID == null || !Jobs.TryGetValue(context.ContextID, out job)) {
+                throw Fault("No operation under that context.");
+            }
+            int count = 0;
+            for (; count < Math.Max(1, context.ChunkSize) && job.Nodes.Count > 0; count++) {
+                long id = job.Nodes.Dequeue();
+                if (Nodes.ContainsKey(id)) {
+                    job.Apply(id);
+                }
+            }
+            done = job.Nodes.Count == 0;
+            if (done) {
+                Jobs.Remove(context.ContextID);
+            }
+            return count;
+        }
+
+        public IEnumerable<long> Below(long id) {
+            List<long> children;
+            return Children.TryGetValue(id, out children) ? children.SelectMany(c => new[] { c }.Concat(Below(c))) : new long[0];
+        }
+
         public void CheckName(long parentID, string name, long exceptID) {
             if (string.IsNullOrWhiteSpace(name)) {
                 throw Fault("A node needs a name.");
@@ -126,6 +199,7 @@ namespace DocManage.Server {
             if (!NodeTypes.Contains(template.Type)) {
                 throw Fault("The stand-in can't create nodes of type " + template.Type + ".");
             }
+            Container(template.ParentID);
             CheckName(template.ParentID, template.Name, 0);
             CheckNickname(template.Nickname, 0);
             if (template.Type == "Shortcut") {
@@ -143,6 +217,10 @@ namespace DocManage.Server {
                 Children[node.ID] = new List<long>();
             }
             Guids[node.ID] = Guid.NewGuid().ToString();
+            if (node.Type == "Collection") {
+                Collections[node.ID] = new List<long>();
+            }
+            SetRights(node.ID);
             return node;
         }
 
@@ -198,6 +276,11 @@ namespace DocManage.Server {
             Versions.Remove(id);
             Advanced.Remove(id);
             Releases.Remove(id);
+            Collections.Remove(id);
+            Rights.Remove(id);
+            foreach (List<long> items in Collections.Values.Concat(Accounts.Values.Select(a => a.Favorites))) {
+                items.Remove(id);
+            }
         }
 
         public bool IsBelow(long id, long ancestorID) {
