@@ -161,6 +161,48 @@ namespace DocManage.DocumentManagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:DocMan.service.livelink.opentext.com")]
     public class Attribute : ServiceDataObject {
+        
+        private string keyField;
+        
+        private string displayNameField;
+        
+        private string typeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+                this.RaisePropertyChanged("Key");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string DisplayName {
+            get {
+                return this.displayNameField;
+            }
+            set {
+                this.displayNameField = value;
+                this.RaisePropertyChanged("DisplayName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string Type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+                this.RaisePropertyChanged("Type");
+            }
+        }
     }
     
     /// <remarks/>
@@ -174,6 +216,8 @@ namespace DocManage.DocumentManagement {
         private string keyField;
         
         private string displayNameField;
+        
+        private string typeField;
         
         private DataValue[] valuesField;
         
@@ -202,7 +246,19 @@ namespace DocManage.DocumentManagement {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Values", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string Type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+                this.RaisePropertyChanged("Type");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Values", Order=3)]
         public DataValue[] Values {
             get {
                 return this.valuesField;
@@ -221,6 +277,62 @@ namespace DocManage.DocumentManagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:DocMan.service.livelink.opentext.com")]
     public class AttributeGroupDefinition : ServiceDataObject {
+        
+        private string keyField;
+        
+        private string displayNameField;
+        
+        private string typeField;
+        
+        private Attribute[] attributesField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+                this.RaisePropertyChanged("Key");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string DisplayName {
+            get {
+                return this.displayNameField;
+            }
+            set {
+                this.displayNameField = value;
+                this.RaisePropertyChanged("DisplayName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string Type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+                this.RaisePropertyChanged("Type");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Attributes", Order=3)]
+        public Attribute[] Attributes {
+            get {
+                return this.attributesField;
+            }
+            set {
+                this.attributesField = value;
+                this.RaisePropertyChanged("Attributes");
+            }
+        }
     }
     
     /// <remarks/>
@@ -230,6 +342,34 @@ namespace DocManage.DocumentManagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:DocMan.service.livelink.opentext.com")]
     public class CategoryItemsUpgradeInfo : ServiceDataObject {
+        
+        private int nodeCountField;
+        
+        private bool doneField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int NodeCount {
+            get {
+                return this.nodeCountField;
+            }
+            set {
+                this.nodeCountField = value;
+                this.RaisePropertyChanged("NodeCount");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool Done {
+            get {
+                return this.doneField;
+            }
+            set {
+                this.doneField = value;
+                this.RaisePropertyChanged("Done");
+            }
+        }
     }
     
     /// <remarks/>
@@ -498,6 +638,34 @@ namespace DocManage.DocumentManagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:DocMan.service.livelink.opentext.com")]
     public class MetadataLanguage : ServiceDataObject {
+        
+        private string languageCodeField;
+        
+        private string displayNameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string LanguageCode {
+            get {
+                return this.languageCodeField;
+            }
+            set {
+                this.languageCodeField = value;
+                this.RaisePropertyChanged("LanguageCode");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string DisplayName {
+            get {
+                return this.displayNameField;
+            }
+            set {
+                this.displayNameField = value;
+                this.RaisePropertyChanged("DisplayName");
+            }
+        }
     }
     
     /// <remarks/>
@@ -530,6 +698,48 @@ namespace DocManage.DocumentManagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:DocMan.service.livelink.opentext.com")]
     public class MultilingualMetadata : ServiceDataObject {
+        
+        private string languageCodeField;
+        
+        private string nameField;
+        
+        private string descriptionField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string LanguageCode {
+            get {
+                return this.languageCodeField;
+            }
+            set {
+                this.languageCodeField = value;
+                this.RaisePropertyChanged("LanguageCode");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("Name");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+                this.RaisePropertyChanged("Description");
+            }
+        }
     }
     
     /// <remarks/>
@@ -702,6 +912,62 @@ namespace DocManage.DocumentManagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:DocMan.service.livelink.opentext.com")]
     public class NodeAuditRecord : ServiceDataObject {
+        
+        private long nodeIDField;
+        
+        private string typeField;
+        
+        private long userIDField;
+        
+        private System.DateTime dateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public long NodeID {
+            get {
+                return this.nodeIDField;
+            }
+            set {
+                this.nodeIDField = value;
+                this.RaisePropertyChanged("NodeID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+                this.RaisePropertyChanged("Type");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public long UserID {
+            get {
+                return this.userIDField;
+            }
+            set {
+                this.userIDField = value;
+                this.RaisePropertyChanged("UserID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime Date {
+            get {
+                return this.dateField;
+            }
+            set {
+                this.dateField = value;
+                this.RaisePropertyChanged("Date");
+            }
+        }
     }
     
     /// <remarks/>
@@ -975,6 +1241,48 @@ namespace DocManage.DocumentManagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:DocMan.service.livelink.opentext.com")]
     public class PageHandle : ServiceDataObject {
+        
+        private int positionField;
+        
+        private int pageSizeField;
+        
+        private bool finalPageField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int Position {
+            get {
+                return this.positionField;
+            }
+            set {
+                this.positionField = value;
+                this.RaisePropertyChanged("Position");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public int PageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+                this.RaisePropertyChanged("PageSize");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool FinalPage {
+            get {
+                return this.finalPageField;
+            }
+            set {
+                this.finalPageField = value;
+                this.RaisePropertyChanged("FinalPage");
+            }
+        }
     }
     
     /// <remarks/>
@@ -984,6 +1292,34 @@ namespace DocManage.DocumentManagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:DocMan.service.livelink.opentext.com")]
     public class PagedNodeAuditData : ServiceDataObject {
+        
+        private NodeAuditRecord[] auditRecordsField;
+        
+        private PageHandle pageHandleField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("AuditRecords", Order=0)]
+        public NodeAuditRecord[] AuditRecords {
+            get {
+                return this.auditRecordsField;
+            }
+            set {
+                this.auditRecordsField = value;
+                this.RaisePropertyChanged("AuditRecords");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PageHandle PageHandle {
+            get {
+                return this.pageHandleField;
+            }
+            set {
+                this.pageHandleField = value;
+                this.RaisePropertyChanged("PageHandle");
+            }
+        }
     }
     
     /// <remarks/>
@@ -993,6 +1329,20 @@ namespace DocManage.DocumentManagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:DocMan.service.livelink.opentext.com")]
     public class ReportResult : ServiceDataObject {
+        
+        private Node[] nodesField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Nodes", Order=0)]
+        public Node[] Nodes {
+            get {
+                return this.nodesField;
+            }
+            set {
+                this.nodesField = value;
+                this.RaisePropertyChanged("Nodes");
+            }
+        }
     }
     
     /// <remarks/>

@@ -199,6 +199,7 @@ namespace DocManage.DocumentManagement.Server {
             node.Comment = update.Comment;
             node.Nickname = update.Nickname;
             node.Metadata = update.Metadata;
+            store.Audit(node.ID, "Update");
             return new UpdateNodeResponse();
         }
 
@@ -206,6 +207,7 @@ namespace DocManage.DocumentManagement.Server {
             Node node = Movable(request.ID);
             store.CheckName(node.ParentID, request.newName, node.ID);
             node.Name = request.newName;
+            store.Audit(node.ID, "Rename");
             return new RenameNodeResponse();
         }
 
@@ -218,6 +220,7 @@ namespace DocManage.DocumentManagement.Server {
             node.ParentID = request.parentID;
             node.Name = name;
             node.Metadata = Categories(node.Metadata, request.parentID, request.moveOptions == null ? AttributeSourceType.ORIGINAL : request.moveOptions.AttrSourceType);
+            store.Audit(node.ID, "Move");
             return new MoveNodeResponse();
         }
 
@@ -225,6 +228,7 @@ namespace DocManage.DocumentManagement.Server {
             Node node = Movable(request.ID, request.parentID);
             Node copy = CopyBelow(node, request.parentID, string.IsNullOrEmpty(request.newName) ? node.Name : request.newName);
             copy.Metadata = Categories(copy.Metadata, request.parentID, request.copyOptions == null ? AttributeSourceType.ORIGINAL : request.copyOptions.AttrSourceType);
+            store.Audit(node.ID, "Copy");
             return new CopyNodeResponse { CopyNodeResult = copy };
         }
 
@@ -274,6 +278,7 @@ namespace DocManage.DocumentManagement.Server {
         public RepositionNodeResponse RepositionNode(RepositionNodeRequest request) {
             Node node = Movable(request.ID);
             Place(store.Children[node.ParentID], node.ID, request.position);
+            store.Audit(node.ID, "Reposition");
             return new RepositionNodeResponse();
         }
 
@@ -286,6 +291,7 @@ namespace DocManage.DocumentManagement.Server {
                 }
                 Place(children, position.ID, position.Position);
             }
+            store.Audit(request.ID, "Rearrange");
             return new RearrangeNodesResponse();
         }
 

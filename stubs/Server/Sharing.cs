@@ -40,6 +40,7 @@ namespace DocManage.DocumentManagement.Server {
                     items.Add(id);
                 }
             }
+            store.Audit(request.collectionID, "AddToCollection");
             return new AddToCollectionResponse();
         }
 
@@ -50,6 +51,7 @@ namespace DocManage.DocumentManagement.Server {
                     throw Store.Fault("Node " + item.ID + " is not in collection " + request.collectionID + ".");
                 }
             }
+            store.Audit(request.collectionID, "RemoveFromCollection");
             return new RemoveFromCollectionResponse();
         }
 
@@ -81,6 +83,7 @@ namespace DocManage.DocumentManagement.Server {
             rights.OwnerGroupRight = update.OwnerGroupRight == null ? rights.OwnerGroupRight : Checked(update.OwnerGroupRight);
             rights.PublicRight = update.PublicRight == null ? rights.PublicRight : Checked(update.PublicRight);
             rights.ACLRights = (update.ACLRights ?? new NodeRight[0]).Select(Checked).ToArray();
+            store.Audit(request.ID, "Permissions");
             return new SetNodeRightsResponse();
         }
 
@@ -91,6 +94,7 @@ namespace DocManage.DocumentManagement.Server {
                 throw Store.Fault("Member " + right.RightID + " has a right on node " + request.ID + " already.");
             }
             rights.ACLRights = rights.ACLRights.Concat(new[] { right }).ToArray();
+            store.Audit(request.ID, "Permissions");
             return new AddNodeRightResponse();
         }
 
@@ -100,6 +104,7 @@ namespace DocManage.DocumentManagement.Server {
             NodeRight current = new[] { rights.OwnerRight, rights.OwnerGroupRight, rights.PublicRight }.FirstOrDefault(r => r.Type == right.Type)
                 ?? AclRight(request.ID, rights, right.RightID);
             current.Permissions = right.Permissions;
+            store.Audit(request.ID, "Permissions");
             return new UpdateNodeRightResponse();
         }
 
@@ -115,6 +120,7 @@ namespace DocManage.DocumentManagement.Server {
             NodeRights rights = Rights(request.ID);
             NodeRight right = AclRight(request.ID, rights, (request.nodeRight ?? new NodeRight()).RightID);
             rights.ACLRights = rights.ACLRights.Where(r => r != right).ToArray();
+            store.Audit(request.ID, "Permissions");
             return new RemoveNodeRightResponse();
         }
 
@@ -137,6 +143,7 @@ namespace DocManage.DocumentManagement.Server {
                     IEnumerable<NodeRight> added = operation == RightOperation.Delete ? new NodeRight[0]
                         : given.Where(g => !kept.Any(r => r.RightID == g.RightID)).Select(Store.Copy);
                     rights.ACLRights = kept.Concat(added).ToArray();
+                    store.Audit(node, "Permissions");
                 })
             };
         }

@@ -66,6 +66,14 @@ namespace DocManage.Server {
         public readonly Dictionary<long, List<long>> Collections = new Dictionary<long, List<long>>();
         public readonly Dictionary<long, NodeRights> Rights = new Dictionary<long, NodeRights>();
         public readonly Dictionary<string, ChunkedJob> Jobs = new Dictionary<string, ChunkedJob>();
+        public readonly Dictionary<long, List<DocumentManagement.Attribute[]>> Categories = new Dictionary<long, List<DocumentManagement.Attribute[]>>();
+        public readonly Dictionary<long, List<MultilingualMetadata>> Multilingual = new Dictionary<long, List<MultilingualMetadata>>();
+        public readonly List<NodeAuditRecord> AuditRecords = new List<NodeAuditRecord>();
+        public static readonly MetadataLanguage[] Languages = {
+            new MetadataLanguage { LanguageCode = "en", DisplayName = "English" },
+            new MetadataLanguage { LanguageCode = "de", DisplayName = "German" },
+            new MetadataLanguage { LanguageCode = "fr", DisplayName = "French" }
+        };
         public readonly long DefaultGroupID;
         public Account Caller;
 
@@ -221,6 +229,7 @@ namespace DocManage.Server {
                 Collections[node.ID] = new List<long>();
             }
             SetRights(node.ID);
+            Audit(node.ID, "Create");
             return node;
         }
 
@@ -246,7 +255,13 @@ namespace DocManage.Server {
                 Guid = System.Guid.NewGuid().ToString()
             };
             versions.Add(version);
+            Audit(nodeID, "AddVersion");
             return version;
+        }
+
+        public Node Audit(long nodeID, string what) {
+            AuditRecords.Add(new NodeAuditRecord { NodeID = nodeID, Type = what, UserID = Caller.ID, Date = DateTime.UtcNow });
+            return Nodes[nodeID];
         }
 
         public StoredVersion Version(long nodeID, long number) {
@@ -278,6 +293,9 @@ namespace DocManage.Server {
             Releases.Remove(id);
             Collections.Remove(id);
             Rights.Remove(id);
+            Categories.Remove(id);
+            Multilingual.Remove(id);
+            AuditRecords.RemoveAll(r => r.NodeID == id);
             foreach (List<long> items in Collections.Values.Concat(Accounts.Values.Select(a => a.Favorites))) {
                 items.Remove(id);
             }

@@ -50,6 +50,7 @@ namespace DocManage.DocumentManagement.Server {
         public UpdateVersionResponse UpdateVersion(UpdateVersionRequest request) {
             Version update = request.version ?? new Version();
             store.Version(update.NodeID, update.Number).Comment = update.Comment;
+            store.Audit(update.NodeID, "UpdateVersion");
             return new UpdateVersionResponse();
         }
 
@@ -59,6 +60,7 @@ namespace DocManage.DocumentManagement.Server {
                 throw Store.Fault("The only version of node " + request.ID + " can't be deleted.");
             }
             store.Versions[request.ID].Remove(version);
+            store.Audit(request.ID, "DeleteVersion");
             return new DeleteVersionResponse();
         }
 
@@ -77,16 +79,19 @@ namespace DocManage.DocumentManagement.Server {
             Versionable(request.ID);
             List<StoredVersion> versions = store.Versions[request.ID];
             versions.RemoveAll(v => !v.Locked && versions.IndexOf(v) < versions.Count - request.numberToKeep);
+            store.Audit(request.ID, "PurgeVersions");
             return new PurgeVersionsResponse();
         }
 
         public LockVersionResponse LockVersion(LockVersionRequest request) {
             store.Version(Versionable(request.ID).ID, request.versionNum).Locked = true;
+            store.Audit(request.ID, "LockVersion");
             return new LockVersionResponse();
         }
 
         public UnlockVersionResponse UnlockVersion(UnlockVersionRequest request) {
             store.Version(Versionable(request.ID).ID, request.versionNum).Locked = false;
+            store.Audit(request.ID, "UnlockVersion");
             return new UnlockVersionResponse();
         }
 
@@ -99,6 +104,7 @@ namespace DocManage.DocumentManagement.Server {
             version.Major = store.Versions[node.ID].Max(v => v.Major) + 1;
             version.Minor = 0;
             node.Metadata = request.metadata ?? node.Metadata;
+            store.Audit(node.ID, "PromoteVersion");
             return new PromoteVersionResponse { PromoteVersionResult = version.ToVersion(node.ID) };
         }
 
@@ -123,6 +129,7 @@ namespace DocManage.DocumentManagement.Server {
             }
             StoredRendition rendition = new StoredRendition { Type = request.renditionType, FileName = request.attach.FileName, Contents = request.attach.Contents ?? new byte[0] };
             version.Renditions.Add(rendition);
+            store.Audit(request.nodeID, "AddRendition");
             return new CreateRenditionResponse { CreateRenditionResult = ToVersion(request.nodeID, version, rendition) };
         }
 
@@ -163,6 +170,7 @@ namespace DocManage.DocumentManagement.Server {
         public DeleteRenditionResponse DeleteRendition(DeleteRenditionRequest request) {
             StoredRendition rendition = Rendition(request.nodeID, request.versionNum, request.renditionType);
             store.Version(request.nodeID, request.versionNum).Renditions.Remove(rendition);
+            store.Audit(request.nodeID, "DeleteRendition");
             return new DeleteRenditionResponse();
         }
 
@@ -195,6 +203,7 @@ namespace DocManage.DocumentManagement.Server {
                 Name = request.releaseName
             };
             releases.Add(release);
+            store.Audit(request.ID, "CreateRelease");
             return new CreateReleaseResponse { CreateReleaseResult = release };
         }
 
@@ -208,11 +217,13 @@ namespace DocManage.DocumentManagement.Server {
 
         public LockReleaseResponse LockRelease(LockReleaseRequest request) {
             Release(request.ID, request.major, request.minor).Locked = true;
+            store.Audit(request.ID, "LockRelease");
             return new LockReleaseResponse();
         }
 
         public UnlockReleaseResponse UnlockRelease(UnlockReleaseRequest request) {
             Release(request.ID, request.major, request.minor).Locked = false;
+            store.Audit(request.ID, "UnlockRelease");
             return new UnlockReleaseResponse();
         }
 
@@ -222,6 +233,7 @@ namespace DocManage.DocumentManagement.Server {
                 throw Store.Fault("Release " + release.Major + "." + release.Minor + " of node " + request.ID + " is locked.");
             }
             store.Releases[request.ID].Remove(release);
+            store.Audit(request.ID, "DeleteRelease");
             return new DeleteReleaseResponse();
         }
 
@@ -236,11 +248,13 @@ namespace DocManage.DocumentManagement.Server {
                 throw Store.Fault("Node " + node.ID + " is reserved by member " + node.ReservedBy + " already.");
             }
             node.ReservedBy = user;
+            store.Audit(node.ID, "Reserve");
             return new ReserveNodeResponse();
         }
 
         public UnreserveNodeResponse UnreserveNode(UnreserveNodeRequest request) {
             store.Node(request.ID).ReservedBy = null;
+            store.Audit(request.ID, "Unreserve");
             return new UnreserveNodeResponse();
         }
 
