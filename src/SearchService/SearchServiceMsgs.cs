@@ -31,7 +31,6 @@ namespace DocManage.SearchService {
         public OTAuthentication OTAuthentication;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:SearchServices.service.livelink.opentext.com", Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("GetDataCollectionsResult", IsNullable=true)]
         public string[] GetDataCollectionsResult;
         
         public GetDataCollectionsResponse() {
@@ -57,7 +56,6 @@ namespace DocManage.SearchService {
         public string dataCollection;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:SearchServices.service.livelink.opentext.com", Order=1)]
-        [System.Xml.Serialization.XmlElementAttribute("fieldhints")]
         public string[] fieldhints;
         
         public GetFieldInfoRequest() {
@@ -81,7 +79,6 @@ namespace DocManage.SearchService {
         public OTAuthentication OTAuthentication;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:SearchServices.service.livelink.opentext.com", Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("GetFieldInfoResult", IsNullable=true)]
         public FieldInfo[] GetFieldInfoResult;
         
         public GetFieldInfoResponse() {
@@ -218,7 +215,6 @@ namespace DocManage.SearchService {
         public OTAuthentication OTAuthentication;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:SearchServices.service.livelink.opentext.com", Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("GetSupportedQueryLanguagesResult", IsNullable=true)]
         public string[] GetSupportedQueryLanguagesResult;
         
         public GetSupportedQueryLanguagesResponse() {

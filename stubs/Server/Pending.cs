@@ -132,31 +132,3 @@ namespace DocManage.MemberService.Server {
         }
     }
 }
-
-namespace DocManage.SearchService.Server {
-    public partial class SearchServiceImpl {
-        public GetDataCollectionsResponse GetDataCollections(GetDataCollectionsRequest request) {
-            throw Store.Pending("GetDataCollections");
-        }
-
-        public GetFieldInfoResponse GetFieldInfo(GetFieldInfoRequest request) {
-            throw Store.Pending("GetFieldInfo");
-        }
-
-        public GetQueryLanguageDescriptionResponse GetQueryLanguageDescription(GetQueryLanguageDescriptionRequest request) {
-            throw Store.Pending("GetQueryLanguageDescription");
-        }
-
-        public GetResultPageDescriptionResponse GetResultPageDescription(GetResultPageDescriptionRequest request) {
-            throw Store.Pending("GetResultPageDescription");
-        }
-
-        public GetSupportedQueryLanguagesResponse GetSupportedQueryLanguages(GetSupportedQueryLanguagesRequest request) {
-            throw Store.Pending("GetSupportedQueryLanguages");
-        }
-
-        public SearchResponse Search(SearchRequest request) {
-            throw Store.Pending("Search");
-        }
-    }
-}

@@ -1,5 +1,6 @@
 using System.ServiceModel;
 using DocManage.DocumentManagement;
+using DocManage.SearchService;
 using DocManage.Server;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.Hosting;
@@ -21,6 +22,8 @@ public sealed class StandIn : IDisposable {
     public static BasicHttpBinding Binding() => new BasicHttpBinding { MaxReceivedMessageSize = 1 << 24 };
 
     public DocumentManagementClient Documents() => new DocumentManagementClient(Binding(), new EndpointAddress(Url + "/DocumentManagement"));
+
+    public SearchServiceClient Search() => new SearchServiceClient(Binding(), new EndpointAddress(Url + "/SearchService"));
 
     public static DM.OTAuthentication Admin() => new DM.OTAuthentication { AuthenticationToken = "Admin" };
 
