@@ -15,6 +15,22 @@ namespace DocManage.Server {
         public string Password;
         public bool Deleted;
         public List<long> Favorites = new List<long>();
+        public string FirstName;
+        public string LastName;
+        public string Email;
+        public long DomainID;
+        public long? LeaderID;
+        public long? GroupID;
+        public bool LoginEnabled = true;
+        public string MetadataLanguage = "en";
+        public HashSet<long> Groups = new HashSet<long>();
+    }
+
+    // A member search: what it found, and how far GetSearchResults has given it.
+    public class MemberSearch {
+        public List<long> Found;
+        public int Position;
+        public int PageSize;
     }
 
     // A change that runs over many nodes, a chunk of them at each call.
@@ -74,6 +90,7 @@ namespace DocManage.Server {
             new MetadataLanguage { LanguageCode = "de", DisplayName = "German" },
             new MetadataLanguage { LanguageCode = "fr", DisplayName = "French" }
         };
+        public readonly Dictionary<string, MemberSearch> MemberSearches = new Dictionary<string, MemberSearch>();
         public readonly long DefaultGroupID;
         public Account Caller;
 
@@ -82,6 +99,8 @@ namespace DocManage.Server {
             Accounts[admin.ID] = admin;
             DefaultGroupID = NewID();
             Accounts[DefaultGroupID] = new Account { ID = DefaultGroupID, Name = "DefaultGroup", Type = "Group" };
+            admin.GroupID = DefaultGroupID;
+            admin.Groups.Add(DefaultGroupID);
             Caller = admin;
             foreach (string type in RootTypes) {
                 Node root = new Node { ID = NewID(), Name = type, Type = type, IsContainer = true, ParentID = -1 };
@@ -112,12 +131,8 @@ namespace DocManage.Server {
             return new FaultException(message);
         }
 
-        public static FaultException Pending(string operation) {
-            return new FaultException("The stand-in does not serve " + operation + " yet.");
-        }
-
         public void SignIn(string token) {
-            Caller = Accounts.Values.FirstOrDefault(a => a.Type == "User" && !a.Deleted && a.Name == token);
+            Caller = Accounts.Values.FirstOrDefault(a => a.Type == "User" && !a.Deleted && a.LoginEnabled && a.Name == token);
             if (string.IsNullOrEmpty(token) || Caller == null) {
                 throw Fault("Not signed in: the authentication token is empty or names no user.");
             }

@@ -1,5 +1,6 @@
 using System.ServiceModel;
 using DocManage.DocumentManagement;
+using DocManage.MemberService;
 using DocManage.SearchService;
 using DocManage.Server;
 using Microsoft.AspNetCore.Builder;
@@ -22,6 +23,8 @@ public sealed class StandIn : IDisposable {
     public static BasicHttpBinding Binding() => new BasicHttpBinding { MaxReceivedMessageSize = 1 << 24 };
 
     public DocumentManagementClient Documents() => new DocumentManagementClient(Binding(), new EndpointAddress(Url + "/DocumentManagement"));
+
+    public MemberServiceClient Members() => new MemberServiceClient(Binding(), new EndpointAddress(Url + "/MemberService"));
 
     public SearchServiceClient Search() => new SearchServiceClient(Binding(), new EndpointAddress(Url + "/SearchService"));
 
