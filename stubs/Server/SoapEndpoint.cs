@@ -37,7 +37,7 @@ namespace DocManage.Server {
                         message = Message.CreateMessage(MessageVersion.Soap11, e.Code, e.Message, e.Action);
                         faulted = true;
                     } catch (Exception e) {
-                        message = Message.CreateMessage(MessageVersion.Soap11, new FaultCode("Receiver"), e.ToString(), null);
+                        message = Message.CreateMessage(MessageVersion.Soap11, new FaultCode("Receiver"), e.Message, null);
                         faulted = true;
                     }
                     reply = Write(message);
