@@ -58,19 +58,22 @@ namespace DocManage.MemberService.Server {
             if (account.LeaderID != null) {
                 Of(account.LeaderID.Value);
             }
+            Account group = account.GroupID == null ? null : Of(account.GroupID.Value, GroupTypes);
             account.ID = store.NewID();
             store.Accounts[account.ID] = account;
-            if (account.GroupID != null) {
-                Join(Of(account.GroupID.Value, GroupTypes), account);
+            if (group != null) {
+                Join(group, account);
             }
             return account.ID;
         }
 
-        void Join(Account group, Account member) {
-            if (group.ID == member.ID) {
+        void Join(Account group, params Account[] members) {
+            if (members.Any(m => m.ID == group.ID)) {
                 throw Store.Fault("A group can't be a member of itself.");
             }
-            member.Groups.Add(group.ID);
+            foreach (Account member in members) {
+                member.Groups.Add(group.ID);
+            }
         }
 
         long AddUser(User user, long domainID, string type) {
@@ -157,7 +160,7 @@ namespace DocManage.MemberService.Server {
 
         public GetMemberByLoginNameResponse GetMemberByLoginName(GetMemberByLoginNameRequest request) {
             return new GetMemberByLoginNameResponse {
-                GetMemberByLoginNameResult = Found<Member>(store.Accounts.Values.FirstOrDefault(a => !a.Deleted && a.Name == request.loginName))
+                GetMemberByLoginNameResult = Found<Member>(store.Accounts.Values.Where(a => !a.Deleted && a.Name == request.loginName).OrderBy(a => a.DomainID != 0).FirstOrDefault())
             };
         }
 
@@ -185,21 +188,22 @@ namespace DocManage.MemberService.Server {
         }
 
         public AddListOfMembersToGroupResponse AddListOfMembersToGroup(AddListOfMembersToGroupRequest request) {
-            Account group = Of(request.groupID, GroupTypes);
-            foreach (Account member in All(request.memberIDs)) {
-                Join(group, member);
-            }
+            Join(Of(request.groupID, GroupTypes), All(request.memberIDs));
             return new AddListOfMembersToGroupResponse();
         }
 
         // The members of a list, each checked before any is changed.
-        List<Account> All(long[] ids) {
-            return (ids ?? new long[0]).Select(id => Of(id)).ToList();
+        Account[] All(long[] ids) {
+            return (ids ?? new long[0]).Select(id => Of(id)).ToArray();
         }
 
-        void Leave(Account group, Account member) {
-            if (!member.Groups.Remove(group.ID)) {
-                throw Store.Fault("Member " + member.ID + " is not in group " + group.ID + ".");
+        void Leave(Account group, params Account[] members) {
+            Account outside = members.FirstOrDefault(m => !m.Groups.Contains(group.ID));
+            if (outside != null) {
+                throw Store.Fault("Member " + outside.ID + " is not in group " + group.ID + ".");
+            }
+            foreach (Account member in members) {
+                member.Groups.Remove(group.ID);
             }
         }
 
@@ -209,10 +213,7 @@ namespace DocManage.MemberService.Server {
         }
 
         public RemoveListOfMembersFromGroupResponse RemoveListOfMembersFromGroup(RemoveListOfMembersFromGroupRequest request) {
-            Account group = Of(request.groupID, GroupTypes);
-            foreach (Account member in All(request.memberIDs)) {
-                Leave(group, member);
-            }
+            Leave(Of(request.groupID, GroupTypes), All(request.memberIDs));
             return new RemoveListOfMembersFromGroupResponse();
         }
 
@@ -243,16 +244,23 @@ namespace DocManage.MemberService.Server {
             if (string.IsNullOrWhiteSpace(update.Name) || store.Accounts.Values.Any(a => !a.Deleted && a.ID != account.ID && a.Name == update.Name && a.DomainID == account.DomainID)) {
                 throw Store.Fault("The name " + update.Name + " is empty or already taken.");
             }
-            account.Name = update.Name;
             User user = update as User;
+            Account joined = user == null || user.GroupID == null ? null : Of(user.GroupID.Value, GroupTypes);
+            Group group = update as Group;
+            long? leaderID = group == null || group.LeaderID == null ? null : (long?)Of(group.LeaderID.Value).ID;
+            account.Name = update.Name;
             if (user != null) {
                 account.FirstName = user.FirstName;
                 account.LastName = user.LastName;
                 account.Email = user.Email;
+                account.LoginEnabled = user.Privileges == null ? account.LoginEnabled : user.Privileges.LoginEnabled;
             }
-            Group group = update as Group;
+            if (joined != null) {
+                Join(joined, account);
+                account.GroupID = joined.ID;
+            }
             if (group != null) {
-                account.LeaderID = group.LeaderID == null ? null : (long?)Of(group.LeaderID.Value).ID;
+                account.LeaderID = leaderID;
             }
             return new UpdateMemberResponse { UpdateMemberResult = ToMember(account) };
         }
@@ -357,7 +365,7 @@ namespace DocManage.MemberService.Server {
             if (request.pageHandle == null || request.pageHandle.PageHandleID == null || !store.MemberSearches.TryGetValue(request.pageHandle.PageHandleID, out search)) {
                 throw Store.Fault("No member search under that page handle.");
             }
-            Member[] page = search.Found.Skip(search.Position).Take(search.PageSize).Where(store.Accounts.ContainsKey).Select(id => ToMember(store.Accounts[id])).ToArray();
+            Member[] page = search.Found.Skip(search.Position).Take(search.PageSize).Where(id => !store.Accounts[id].Deleted).Select(id => ToMember(store.Accounts[id])).ToArray();
             search.Position += search.PageSize;
             bool final = search.Position >= search.Found.Count;
             if (final) {

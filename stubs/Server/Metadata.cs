@@ -147,8 +147,10 @@ namespace DocManage.DocumentManagement.Server {
 
         public UpdateMultilingualMetadataResponse UpdateMultilingualMetadata(UpdateMultilingualMetadataRequest request) {
             List<MultilingualMetadata> all = Multilingual(request.nodeID);
-            foreach (MultilingualMetadata metadata in request.metadata ?? new MultilingualMetadata[0]) {
-                all.RemoveAll(m => m.LanguageCode == Language(metadata.LanguageCode));
+            MultilingualMetadata[] given = request.metadata ?? new MultilingualMetadata[0];
+            Array.ForEach(given, m => Language(m.LanguageCode));
+            foreach (MultilingualMetadata metadata in given) {
+                all.RemoveAll(m => m.LanguageCode == metadata.LanguageCode);
                 all.Add(metadata);
             }
             store.Audit(request.nodeID, "UpdateMultilingualMetadata");

@@ -45,7 +45,7 @@ namespace DocManage.DocumentManagement.Server {
             if (spec == null || spec.PageNumber < 1 || spec.PageSize < 1) {
                 throw Store.Fault("A page specification needs a page number and a page size of at least 1.");
             }
-            List<Node> nodes = store.ChildrenOf(request.parentID).ToList();
+            List<Node> nodes = store.Listed(request.parentID).ToList();
             return new ListNodesByPageResponse {
                 ListNodesByPageResult = new NodePageResult {
                     Nodes = nodes.Skip((spec.PageNumber - 1) * spec.PageSize).Take(spec.PageSize).ToArray(),
@@ -198,6 +198,7 @@ namespace DocManage.DocumentManagement.Server {
             node.Name = update.Name;
             node.Comment = update.Comment;
             node.Nickname = update.Nickname;
+            node.URL = update.URL;
             node.Metadata = update.Metadata;
             store.Audit(node.ID, "Update");
             return new UpdateNodeResponse();
@@ -244,6 +245,12 @@ namespace DocManage.DocumentManagement.Server {
                 store.Versions[copy.ID] = versions.Select(Store.Copy).ToList();
                 store.Versions[copy.ID].ForEach(v => v.Guid = Guid.NewGuid().ToString());
             }
+            if (store.Collections.ContainsKey(node.ID)) {
+                store.Collections[copy.ID] = store.Collections[node.ID].ToList();
+            }
+            if (store.Categories.ContainsKey(node.ID)) {
+                store.Categories[copy.ID] = store.Categories[node.ID].ToList();
+            }
             if (store.Advanced.Contains(node.ID)) {
                 store.Advanced.Add(copy.ID);
             }
@@ -285,10 +292,12 @@ namespace DocManage.DocumentManagement.Server {
         public RearrangeNodesResponse RearrangeNodes(RearrangeNodesRequest request) {
             List<long> children = store.Children[store.Container(request.ID).ID];
             NodePosition[] positions = request.positions ?? new NodePosition[0];
+            NodePosition outside = positions.FirstOrDefault(p => !children.Contains(p.ID));
+            if (outside != null) {
+                throw Store.Fault("Node " + outside.ID + " is not in container " + request.ID + ".");
+            }
+            children.RemoveAll(id => positions.Any(p => p.ID == id));
             foreach (NodePosition position in positions.OrderBy(p => p.Position)) {
-                if (!children.Contains(position.ID)) {
-                    throw Store.Fault("Node " + position.ID + " is not in container " + request.ID + ".");
-                }
                 Place(children, position.ID, position.Position);
             }
             store.Audit(request.ID, "Rearrange");

@@ -34,8 +34,7 @@ namespace DocManage.DocumentManagement.Server {
 
         public AddToCollectionResponse AddToCollection(AddToCollectionRequest request) {
             List<long> items = Collection(request.collectionID);
-            foreach (CollectionItem item in request.collectionItems ?? new CollectionItem[0]) {
-                long id = store.Node(item.ID).ID;
+            foreach (long id in (request.collectionItems ?? new CollectionItem[0]).Select(item => store.Node(item.ID).ID).ToList()) {
                 if (!items.Contains(id)) {
                     items.Add(id);
                 }
@@ -46,11 +45,12 @@ namespace DocManage.DocumentManagement.Server {
 
         public RemoveFromCollectionResponse RemoveFromCollection(RemoveFromCollectionRequest request) {
             List<long> items = Collection(request.collectionID);
-            foreach (CollectionItem item in request.collectionItems ?? new CollectionItem[0]) {
-                if (!items.Remove(item.ID)) {
-                    throw Store.Fault("Node " + item.ID + " is not in collection " + request.collectionID + ".");
-                }
+            CollectionItem[] given = request.collectionItems ?? new CollectionItem[0];
+            CollectionItem outside = given.FirstOrDefault(item => !items.Contains(item.ID));
+            if (outside != null) {
+                throw Store.Fault("Node " + outside.ID + " is not in collection " + request.collectionID + ".");
             }
+            items.RemoveAll(id => given.Any(item => item.ID == id));
             store.Audit(request.collectionID, "RemoveFromCollection");
             return new RemoveFromCollectionResponse();
         }
@@ -79,10 +79,13 @@ namespace DocManage.DocumentManagement.Server {
         public SetNodeRightsResponse SetNodeRights(SetNodeRightsRequest request) {
             NodeRights rights = Rights(request.ID);
             NodeRights update = request.rights ?? new NodeRights();
-            rights.OwnerRight = update.OwnerRight == null ? rights.OwnerRight : Checked(update.OwnerRight);
-            rights.OwnerGroupRight = update.OwnerGroupRight == null ? rights.OwnerGroupRight : Checked(update.OwnerGroupRight);
-            rights.PublicRight = update.PublicRight == null ? rights.PublicRight : Checked(update.PublicRight);
+            NodeRight owner = update.OwnerRight == null ? rights.OwnerRight : Checked(update.OwnerRight);
+            NodeRight ownerGroup = update.OwnerGroupRight == null ? rights.OwnerGroupRight : Checked(update.OwnerGroupRight);
+            NodeRight publicRight = update.PublicRight == null ? rights.PublicRight : Checked(update.PublicRight);
             rights.ACLRights = (update.ACLRights ?? new NodeRight[0]).Select(Checked).ToArray();
+            rights.OwnerRight = owner;
+            rights.OwnerGroupRight = ownerGroup;
+            rights.PublicRight = publicRight;
             store.Audit(request.ID, "Permissions");
             return new SetNodeRightsResponse();
         }

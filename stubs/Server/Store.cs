@@ -132,8 +132,8 @@ namespace DocManage.Server {
         }
 
         public void SignIn(string token) {
-            Caller = Accounts.Values.FirstOrDefault(a => a.Type == "User" && !a.Deleted && a.LoginEnabled && a.Name == token);
-            if (string.IsNullOrEmpty(token) || Caller == null) {
+            Caller = Accounts.Values.Where(a => a.Type == "User" && !a.Deleted && a.Name == token).OrderBy(a => a.DomainID != 0).FirstOrDefault();
+            if (string.IsNullOrEmpty(token) || Caller == null || !Caller.LoginEnabled) {
                 throw Fault("Not signed in: the authentication token is empty or names no user.");
             }
         }
@@ -218,7 +218,9 @@ namespace DocManage.Server {
             }
         }
 
-        public Node Add(Node template) {
+        // What a new node must have before it is made: a known type, a container, a free name and
+        // nickname, a shortcut's original and a URL's location.
+        public void CheckNew(Node template) {
             if (!NodeTypes.Contains(template.Type)) {
                 throw Fault("The stand-in can't create nodes of type " + template.Type + ".");
             }
@@ -231,6 +233,10 @@ namespace DocManage.Server {
             if (template.Type == "URL" && string.IsNullOrEmpty(template.URL)) {
                 throw Fault("A URL node needs a location.");
             }
+        }
+
+        public Node Add(Node template) {
+            CheckNew(template);
             Node node = Copy(template);
             node.ID = NewID();
             node.IsContainer = ContainerTypes.Contains(node.Type);

@@ -287,11 +287,7 @@ namespace DocManage.DocumentManagement.Server {
         }
 
         public CreateNodeAndVersionContextResponse CreateNodeAndVersionContext(CreateNodeAndVersionContextRequest request) {
-            Node node = request.node ?? new Node();
-            if (!Store.NodeTypes.Contains(node.Type)) {
-                throw Store.Fault("The stand-in can't create nodes of type " + node.Type + ".");
-            }
-            store.CheckName(node.ParentID, node.Name, 0);
+            store.CheckNew(request.node ?? new Node());
             return new CreateNodeAndVersionContextResponse { CreateNodeAndVersionContextResult = Transfer(request) };
         }
 

@@ -55,16 +55,18 @@ public class MemberTests : IClassFixture<StandIn> {
     [Fact]
     public void MembersAreLookedUpByIdAndName() {
         string login = Unique("lee");
+        long domain = members.CreateDomain(ref auth, Unique("d"));
+        long other = members.CreateUserInDomain(ref auth, new User { Name = login }, domain);
         long user = NewUser(login);
         string groupName = Unique("crew");
         long group = members.CreateGroup(ref auth, groupName, null);
         Assert.Equal(new[] { user, group }, members.GetMembersByID(ref auth, new[] { user, group }).Select(m => m.ID));
-        Assert.IsType<User>(members.GetMemberByLoginName(ref auth, login));
+        Assert.Equal(user, Assert.IsType<User>(members.GetMemberByLoginName(ref auth, login)).ID);
+        OTAuthentication lee = As(login);
+        Assert.Equal(user, members.GetAuthenticatedUser(ref lee).ID);
         Assert.Equal(user, members.GetUserByLoginName(ref auth, login).ID);
         Assert.Equal(group, members.GetGroupByName(ref auth, groupName).ID);
         Assert.Null(members.GetUserByLoginName(ref auth, groupName));
-        long domain = members.CreateDomain(ref auth, Unique("d"));
-        long other = members.CreateUserInDomain(ref auth, new User { Name = login }, domain);
         Assert.Equal(other, members.GetUserByLoginNameInDomain(ref auth, login, domain).ID);
     }
 
@@ -93,7 +95,17 @@ public class MemberTests : IClassFixture<StandIn> {
         Assert.Equal("Jones", ((User)members.UpdateMember(ref auth, update)).LastName);
         members.UpdatePassword(ref auth, user, "new", "old");
         Assert.Contains("does not match", Assert.Throws<FaultException>(() => members.UpdatePassword(ref auth, user, "newer", "old")).Message);
-        long other = NewUser(Unique("lou"));
+        string lou = Unique("lou");
+        long other = NewUser(lou);
+        long group = members.CreateGroup(ref auth, Unique("movers"), null);
+        User moved = (User)members.GetMemberById(ref auth, other);
+        moved.GroupID = group;
+        moved.Privileges.LoginEnabled = false;
+        members.UpdateMember(ref auth, moved);
+        Assert.Equal(group, ((User)members.GetMemberById(ref auth, other)).GroupID);
+        Assert.Contains(group, members.ListMemberOf(ref auth, other).Select(g => g.ID));
+        OTAuthentication disabled = As(lou);
+        Assert.Throws<FaultException>(() => members.GetAuthenticatedUser(ref disabled));
         members.DeleteListOfMembers(ref auth, new[] { other });
         members.DeleteMember(ref auth, user);
         OTAuthentication deleted = As(login);
@@ -107,9 +119,11 @@ public class MemberTests : IClassFixture<StandIn> {
         long rupert = NewUser("rupert" + tag, last: "Rupert" + tag), robert = NewUser("robert" + tag, last: "Robert" + tag);
         long group = members.CreateGroup(ref auth, "robert-team" + tag, null);
         members.AddMemberToGroup(ref auth, group, robert);
+        long gone = NewUser("gone" + tag);
         PageHandle handle = members.SearchForMembers(ref auth, new MemberSearchOptions {
             Search = tag, Column = SearchColumn.NAME, Matching = SearchMatching.ENDSWITH, Filter = SearchFilter.ANY, Scope = SearchScope.SYSTEM, PageSize = 2 });
         MemberSearchResults first = members.GetSearchResults(ref auth, handle);
+        members.DeleteMember(ref auth, gone);
         MemberSearchResults second = members.GetSearchResults(ref auth, first.PageHandle);
         Assert.Equal((2, false), (first.Members.Length, first.PageHandle.FinalPage));
         Assert.Equal((1, true), (second.Members.Length, second.PageHandle.FinalPage));
@@ -143,6 +157,26 @@ public class MemberTests : IClassFixture<StandIn> {
         documents.ReserveNode(ref ana, folder, null);
         Assert.Equal(user, documents.GetNode(ref admin, folder).ReservedBy);
         Assert.Equal(user, documents.GetNodeRights(ref ana, folder).ACLRights.Single().RightID);
+    }
+
+    [Fact]
+    public void RefusedMemberChangesChangeNothing() {
+        long a = NewUser(Unique("a")), b = NewUser(Unique("b"));
+        long group = members.CreateGroup(ref auth, Unique("crew"), null);
+        Assert.Throws<FaultException>(() => members.AddListOfMembersToGroup(ref auth, group, new[] { a, group }));
+        Assert.Null(members.ListMembers(ref auth, group));
+        members.AddMemberToGroup(ref auth, group, a);
+        Assert.Throws<FaultException>(() => members.RemoveListOfMembersFromGroup(ref auth, group, new[] { a, b }));
+        Assert.Equal(new[] { a }, members.ListMembers(ref auth, group).Select(m => m.ID));
+        string login = Unique("new");
+        Assert.Throws<FaultException>(() => members.CreateUser(ref auth, new User { Name = login, GroupID = 987654 }));
+        members.CreateUser(ref auth, new User { Name = login, GroupID = group });
+        Group update = (Group)members.GetMemberById(ref auth, group);
+        string name = update.Name;
+        update.Name = Unique("renamed");
+        update.LeaderID = 987654;
+        Assert.Throws<FaultException>(() => members.UpdateMember(ref auth, update));
+        Assert.Equal(name, members.GetMemberById(ref auth, group).Name);
     }
 
     [Fact]

@@ -71,6 +71,16 @@ public class MetadataTests : DocumentTests {
     }
 
     [Fact]
+    public void RefusedMultilingualUpdatesStoreNoLanguage() {
+        long folder = server.Folder(client);
+        Assert.Throws<FaultException>(() => client.UpdateMultilingualMetadata(ref auth, folder, new[] { new MultilingualMetadata { LanguageCode = "xx", Name = "X" } }));
+        Assert.Null(client.GetAllMultilingualMetadata(ref auth, folder));
+        Assert.Throws<FaultException>(() => client.UpdateMultilingualMetadata(ref auth, folder, new[] {
+            new MultilingualMetadata { LanguageCode = "fr", Name = "Factures" }, new MultilingualMetadata { LanguageCode = "xx", Name = "X" } }));
+        Assert.Null(client.GetAllMultilingualMetadata(ref auth, folder));
+    }
+
+    [Fact]
     public void AuditRecordsListChangesAndComePageByPage() {
         long folder = server.Folder(client);
         long sub = client.CreateSimpleFolder(ref auth, folder, "sub");

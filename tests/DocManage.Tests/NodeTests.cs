@@ -35,6 +35,9 @@ public class NodeTests : DocumentTests {
         NodePageResult page = client.ListNodesByPage(ref auth, folder, new NodePageSpecification { PageNumber = 2, PageSize = 2 });
         Assert.Equal(new[] { "f2", "f3" }, page.Nodes.Select(n => n.Name));
         Assert.Equal(5, page.TotalCount);
+        Node picks = client.CreateNode(ref auth, new Node { ParentID = folder, Name = "picks", Type = "Collection" });
+        client.AddToCollection(ref auth, picks.ID, new[] { new CollectionItem { ID = page.Nodes[0].ID } });
+        Assert.Equal(new[] { "f2" }, client.ListNodesByPage(ref auth, picks.ID, new NodePageSpecification { PageNumber = 1, PageSize = 2 }).Nodes.Select(n => n.Name));
     }
 
     [Fact]
@@ -88,7 +91,11 @@ public class NodeTests : DocumentTests {
         Node shortcut = client.CreateShortcut(ref auth, folder, "link", null, doc.ID, null);
         Assert.Equal(doc.ID, shortcut.OriginalID);
         Assert.Equal(new[] { shortcut.ID }, client.ListReferences(ref auth, doc.ID).Select(n => n.ID));
-        Assert.Equal("http://example.org/", client.CreateURL(ref auth, folder, "site", null, "http://example.org/", null).URL);
+        Node site = client.CreateURL(ref auth, folder, "site", null, "http://example.org/", null);
+        Assert.Equal("http://example.org/", site.URL);
+        site.URL = "http://example.org/moved";
+        client.UpdateNode(ref auth, site);
+        Assert.Equal("http://example.org/moved", client.GetNode(ref auth, site.ID).URL);
         Assert.Equal(new[] { "folder", "notes.txt", "v.txt", "link", "site" }, Names(folder));
     }
 
@@ -121,16 +128,25 @@ public class NodeTests : DocumentTests {
         Assert.Equal(new[] { "Dest" }, dest.Metadata.AttributeGroups.Select(g => g.Key));
         Assert.Equal(new[] { "Own", "Dest" }, both.Metadata.AttributeGroups.Select(g => g.Key));
         Assert.Equal("body", Encoding.UTF8.GetString(client.GetVersionContents(ref auth, both.ID, 1).Contents));
+        Node picks = client.CreateNode(ref auth, new Node { ParentID = folder, Name = "picks", Type = "Collection" });
+        client.AddToCollection(ref auth, picks.ID, new[] { new CollectionItem { ID = doc.ID } });
+        Node copiedPicks = client.CopyNode(ref auth, picks.ID, target, null, null);
+        Assert.Equal(new[] { doc.ID }, client.ListNodes(ref auth, copiedPicks.ID, false).Select(n => n.ID));
+        Node category = client.CreateCategory(ref auth, folder, "Invoice", null, new[] { new DocManage.DocumentManagement.Attribute { Key = "Number" } }, null);
+        Node copiedCategory = client.CopyNode(ref auth, category.ID, target, null, null);
+        Assert.Equal(new[] { "Number" }, client.GetCategoryDefinition(ref auth, copiedCategory.ID).Attributes.Select(a => a.Key));
     }
 
     [Fact]
     public void RepositionAndRearrangeSetTheOrderOfListNodes() {
         long folder = server.Folder(client);
-        long[] ids = new[] { "a", "b", "c" }.Select(n => client.CreateSimpleFolder(ref auth, folder, n)).ToArray();
+        long[] ids = new[] { "a", "b", "c", "d" }.Select(n => client.CreateSimpleFolder(ref auth, folder, n)).ToArray();
         client.RepositionNode(ref auth, ids[2], 0);
-        Assert.Equal(new[] { "c", "a", "b" }, Names(folder));
-        client.RearrangeNodes(ref auth, folder, new[] { new NodePosition { ID = ids[0], Position = 2 }, new NodePosition { ID = ids[1], Position = 0 } });
-        Assert.Equal(new[] { "b", "c", "a" }, Names(folder));
+        Assert.Equal(new[] { "c", "a", "b", "d" }, Names(folder));
+        client.RearrangeNodes(ref auth, folder, new[] { new NodePosition { ID = ids[0], Position = 3 }, new NodePosition { ID = ids[3], Position = 1 } });
+        Assert.Equal(new[] { "c", "d", "b", "a" }, Names(folder));
+        client.RearrangeNodes(ref auth, folder, new[] { new NodePosition { ID = ids[2], Position = 2 }, new NodePosition { ID = ids[3], Position = 3 } });
+        Assert.Equal(new[] { "b", "a", "c", "d" }, Names(folder));
     }
 
     [Fact]

@@ -39,6 +39,25 @@ public class SharingTests : DocumentTests {
     }
 
     [Fact]
+    public void RefusedCollectionAndRightChangesChangeNothing() {
+        long folder = server.Folder(client);
+        Node collection = client.CreateNode(ref auth, new Node { ParentID = folder, Name = "picks", Type = "Collection" });
+        CollectionItem[] both = { new CollectionItem { ID = folder }, new CollectionItem { ID = 987654 } };
+        Assert.Throws<FaultException>(() => client.AddToCollection(ref auth, collection.ID, both));
+        Assert.Null(client.ListNodes(ref auth, collection.ID, false));
+        client.AddToCollection(ref auth, collection.ID, both.Take(1).ToArray());
+        both[1].ID = collection.ID;
+        Assert.Throws<FaultException>(() => client.RemoveFromCollection(ref auth, collection.ID, both));
+        Assert.Equal(new[] { folder }, client.ListNodes(ref auth, collection.ID, false).Select(n => n.ID));
+        long group = client.GetNodeRights(ref auth, folder).OwnerGroupRight.RightID;
+        Assert.Throws<FaultException>(() => client.SetNodeRights(ref auth, folder, new NodeRights {
+            PublicRight = new NodeRight { RightID = -1, Type = "Public", Permissions = new[] { "See" } }, ACLRights = new[] { Right(group, "Fly") } }));
+        NodeRights rights = client.GetNodeRights(ref auth, folder);
+        Assert.Equal(new[] { "See", "SeeContents" }, rights.PublicRight.Permissions);
+        Assert.Null(rights.ACLRights);
+    }
+
+    [Fact]
     public void NodeRightsAreReadSetAddedUpdatedAndRemoved() {
         long folder = server.Folder(client);
         NodeRights rights = client.GetNodeRights(ref auth, folder);

@@ -113,6 +113,11 @@ public class VersionTests : DocumentTests {
         };
         Assert.Equal(8, contexts.Distinct().Count(c => !string.IsNullOrEmpty(c)));
         Assert.Throws<FaultException>(() => client.CreateSimpleDocumentContext(ref auth, doc.ParentID, "doc.txt"));
+        Node Twin(string type, string nickname = null) => new Node { ParentID = doc.ParentID, Name = "twin", Type = type, Nickname = nickname };
+        client.CreateNode(ref auth, new Node { ParentID = doc.ParentID, Name = "nicked", Type = "Folder", Nickname = "nick-" + doc.ID });
+        Assert.Contains("needs a location", Assert.Throws<FaultException>(() => client.CreateNodeAndVersionContext(ref auth, Twin("URL"))).Message);
+        Assert.Contains("nickname", Assert.Throws<FaultException>(() => client.CreateNodeAndVersionContext(ref auth, Twin("Document", "nick-" + doc.ID))).Message);
+        Assert.Contains("No node", Assert.Throws<FaultException>(() => client.CreateNodeAndVersionContext(ref auth, Twin("Shortcut"))).Message);
         Assert.Throws<FaultException>(() => client.GetVersionContentsContext(ref auth, doc.ID, 9));
         Assert.Throws<FaultException>(() => client.CreateRenditionContext(ref auth, doc.ID, 1, "pdf"));
         Assert.Throws<FaultException>(() => client.GetRenditionContentsContext(ref auth, doc.ID, 1, "html"));
